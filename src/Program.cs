@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Skins;
+
+namespace PrisaNia
+{
+    static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            // Must run before any window is created, so it stays ahead of new FrmMain().
+            Application.SetCompatibleTextRenderingDefault(false);
+            FrmMain lf_Form = new FrmMain();
+            Application.Run(lf_Form);
+            return;
+        }
+    }
+}
