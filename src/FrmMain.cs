@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using PrisaNia;
 
 using DevExpress.XtraGrid;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars;
 
 namespace PrisaNia
@@ -136,7 +135,7 @@ namespace PrisaNia
 
         private void barButtonItem101_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ShowForm(typeof(PrisaNia.Control.Center.FrmTruckManageFee), "车辆管理费用");
+            ShowForm(typeof(PrisaNia.Control.Center.FrmTruckManageFee2), "车辆管理费用");
         }
 
         private void barButtonItem104_ItemClick(object sender, ItemClickEventArgs e)
@@ -161,7 +160,7 @@ namespace PrisaNia
 
         private void barButtonItem108_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ShowForm(typeof(PrisaNia.Settlement.Center.FrmAttemperBlanceBill), "应付操作费用信息");
+            ShowForm(typeof(PrisaNia.Settlement.Center.FrmAttemperBlanceBill_HK), "应付操作费用信息");
         }
 
         private void barButtonItem109_ItemClick(object sender, ItemClickEventArgs e)

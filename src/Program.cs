@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
-using DevExpress.Skins;
 
 namespace PrisaNia
 {

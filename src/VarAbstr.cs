@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Columns;
 using System.Data.OleDb;
 using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.VisualBasic;
-using PrisaNia.common;
 namespace PrisaNia
 {
     public static class VarAbstr

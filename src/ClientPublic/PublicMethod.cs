@@ -8,8 +8,8 @@ using System.Data.SqlClient;
 using System.Text;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
-using BarcodeLib;
 using System.Security.Cryptography;
+using Control = System.Windows.Forms.Control;
 
 namespace PrisaNia.ClientPublic
 {

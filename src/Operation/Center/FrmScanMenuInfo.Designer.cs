@@ -1,3 +1,5 @@
+using PrisaNia.Settlement.Center;
+
 namespace PrisaNia.Operation.Center
 {
     partial class FrmScanMenuInfo

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using PrisaNia.ClientPublic;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
-using BarcodeLib;
 using MODEL;
 
 namespace PrisaNia.Operation.Center

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using PrisaNia;
-using BarcodeLib;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 

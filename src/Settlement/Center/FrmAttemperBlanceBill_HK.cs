@@ -4,11 +4,22 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using MODEL;
+using System.Data.SqlClient;
+using System.Linq.Expressions;
+using System.Security.Cryptography;
+using System.Data.OleDb;
 
 namespace PrisaNia.Settlement.Center
 {
     public partial class FrmAttemperBlanceBill_HK : Form
     {
+        public FrmAttemperBlanceBill_HK()
+        {
+            // Builds the form's controls; it must run before anything touches a control on this
+            // form.
+            InitializeComponent();
+        }
+
         #region " Windows 窗体设计器生成的代码 "
 
         /// <summary>
