@@ -9,10 +9,10 @@ using System.Text;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Security.Cryptography;
-using Control = System.Windows.Forms.Control;
 
 namespace PrisaNia.ClientPublic
 {
+    using Control = System.Windows.Forms.Control;
 	/// <summary>
 	/// Static helpers shared by client forms; they reach a form's private control fields by name
 	/// through reflection.
