@@ -56,7 +56,7 @@ namespace PrisaNia.Operation.Center
                 }
                 if (txtWBNO.Text.Trim() != "")
                 {
-                    mainSQL += " and BK_WB_NO = '" + txtWBNO.Text.Trim().Replace("'", "''") + "'";
+                    mainSQL += " and a.BK_WB_NO = '" + txtWBNO.Text.Trim().Replace("'", "''") + "'";
                 }
                 mainSQL += " ) as TB_InStockLabelList";
 
