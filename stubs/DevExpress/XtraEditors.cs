@@ -308,6 +308,9 @@ namespace DevExpress.XtraEditors
     /// <summary>A ButtonEdit holding a date as text; its button drops down a calendar.</summary>
     public class DateEdit : ButtonEdit
     {
+        private ToolStripDropDown drop;
+        private MonthCalendar calendar;
+
         public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
 
         internal override RepositoryItemTextEdit CreateProperties() { return new RepositoryItemDateEdit(); }
@@ -330,15 +333,25 @@ namespace DevExpress.XtraEditors
             if (!HasButtonClickHandlers) ShowCalendar();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) drop?.Dispose();
+            base.Dispose(disposing);
+        }
+
+        // One drop-down for the editor's life: Mono's message loop still uses a drop-down after
+        // it closes, so it is only disposed with the editor.
         private void ShowCalendar()
         {
-            MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1 };
+            if (drop == null)
+            {
+                calendar = new MonthCalendar { MaxSelectionCount = 1 };
+                drop = new ToolStripDropDown { Padding = Padding.Empty };
+                drop.Items.Add(new ToolStripControlHost(calendar) { Margin = Padding.Empty, Padding = Padding.Empty });
+                calendar.DateSelected += (s, e) => { EditValue = e.Start; drop.Close(); };
+            }
             DateTime current;
             if (DateTime.TryParse(Text, out current)) calendar.SetDate(current);
-            ToolStripDropDown drop = new ToolStripDropDown { Padding = Padding.Empty };
-            drop.Items.Add(new ToolStripControlHost(calendar) { Margin = Padding.Empty, Padding = Padding.Empty });
-            calendar.DateSelected += (s, e) => { EditValue = e.Start; drop.Close(); };
-            drop.Closed += (s, e) => BeginInvoke((Action)drop.Dispose);
             drop.Show(this, new Point(0, Height));
         }
     }

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
@@ -24,13 +25,15 @@ namespace DevExpress.XtraGrid
     /// A DataGridView that shows DataSource (a DataTable or DataView, or null for nothing) with
     /// one column per visible column of MainView, in VisibleIndex order (band order for a banded
     /// view). Row handles are the DataGridView's row indexes. Mouse, key and click events are
-    /// passed on to MainView.
+    /// passed on to MainView. With the view's ShowFooter on, a footer row sits right under the
+    /// grid in its parent.
     /// </summary>
     public class GridControl : DataGridView
     {
         private BaseView mainView;
         private object dataSource;
         private bool columnsBuilt;
+        private Footer footer;
 
         public GridControl()
         {
@@ -71,6 +74,7 @@ namespace DevExpress.XtraGrid
                 View?.PopulateColumns(value);
                 SyncColumns();
                 base.DataSource = value;
+                footer?.Recompute();
             }
         }
 
@@ -94,6 +98,7 @@ namespace DevExpress.XtraGrid
                 Columns.Add(CreateColumn(column, view.OptionsBehavior.Editable));
             }
             if (focused >= 0 && focused < Rows.Count && Columns.Count > 0) CurrentCell = Rows[focused].Cells[0];
+            footer?.Invalidate();
         }
 
         private static DataGridViewColumn CreateColumn(GridColumn column, bool editable)
@@ -127,6 +132,54 @@ namespace DevExpress.XtraGrid
         {
             base.OnHandleCreated(e);
             if (!columnsBuilt) SyncColumns();
+            AddFooter();
+        }
+
+        /// <summary>
+        /// Puts the footer under the grid: docked below it when the grid is docked, else in the
+        /// bottom of the grid's bounds.
+        /// </summary>
+        private void AddFooter()
+        {
+            if (footer != null || View == null || !View.OptionsView.ShowFooter || Parent == null) return;
+            footer = new Footer(this);
+            if (Dock == DockStyle.None)
+            {
+                Height -= footer.Height;
+                footer.SetBounds(Left, Bottom, Width, footer.Height);
+                footer.Anchor = (Anchor & (AnchorStyles.Left | AnchorStyles.Right)) | ((Anchor & AnchorStyles.Bottom) != 0 ? AnchorStyles.Bottom : AnchorStyles.Top);
+            }
+            else
+            {
+                footer.Dock = DockStyle.Bottom;
+            }
+            Parent.Controls.Add(footer);
+            Parent.Controls.SetChildIndex(footer, Parent.Controls.GetChildIndex(this) + 1);
+            footer.Recompute();
+        }
+
+        internal void FitFooter()
+        {
+            if (footer == null) return;
+            foreach (DataGridViewColumn shown in Columns)
+            {
+                int width = footer.TextWidth(shown.Tag as GridColumn);
+                if (shown.Width < width) shown.Width = width;
+            }
+        }
+
+        protected override void OnScroll(ScrollEventArgs e)
+        {
+            base.OnScroll(e);
+            footer?.Invalidate();
+        }
+
+        /// <summary>A width set by BestFitColumns or the user stays the column's width.</summary>
+        protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnWidthChanged(e);
+            (e.Column.Tag as GridColumn)?.KeepWidth(e.Column.Width);
+            footer?.Invalidate();
         }
 
         protected override void OnMouseDown(MouseEventArgs e)
@@ -170,6 +223,74 @@ namespace DevExpress.XtraGrid
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
         {
             base.OnDataError(false, e);
+        }
+
+        /// <summary>
+        /// The footer row: under each shown column with a summary item, string.Format(DisplayFormat,
+        /// value) over the rows shown (Count: the number of rows; Sum: the sum of the non-empty
+        /// values of the summary's field, else the column's). Recomputed when the data changes.
+        /// </summary>
+        private sealed class Footer : System.Windows.Forms.Control
+        {
+            private readonly GridControl grid;
+            private readonly Dictionary<GridColumn, string> texts = new Dictionary<GridColumn, string>();
+
+            public Footer(GridControl grid)
+            {
+                this.grid = grid;
+                Font = grid.Font;
+                Height = grid.RowTemplate.Height + 4;
+                DoubleBuffered = true;
+            }
+
+            public void Recompute()
+            {
+                texts.Clear();
+                GridView view = grid.View;
+                foreach (GridColumn column in view.Columns)
+                {
+                    GridSummaryItem item = column.SummaryItem;
+                    if (item.SummaryType == SummaryItemType.None) continue;
+                    object value = view.RowCount;
+                    if (item.SummaryType == SummaryItemType.Sum)
+                    {
+                        string field = string.IsNullOrEmpty(item.FieldName) ? column.FieldName : item.FieldName;
+                        double sum = 0, number;
+                        for (int row = 0; row < view.RowCount; row++)
+                        {
+                            string text = Convert.ToString(view.GetRowCellValue(row, field), CultureInfo.InvariantCulture);
+                            if (double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number)) sum += number;
+                        }
+                        value = sum;
+                    }
+                    texts[column] = string.Format(string.IsNullOrEmpty(item.DisplayFormat) ? "{0}" : item.DisplayFormat, value);
+                }
+                Invalidate();
+            }
+
+            public int TextWidth(GridColumn column)
+            {
+                string text;
+                return column != null && texts.TryGetValue(column, out text) ? TextRenderer.MeasureText(text, Font).Width + 6 : 0;
+            }
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                // A text may run on under the next columns, up to the next summary.
+                int right = Width;
+                for (int index = grid.Columns.Count - 1; index >= 0; index--)
+                {
+                    string text;
+                    GridColumn column = grid.Columns[index].Tag as GridColumn;
+                    if (column == null || !texts.TryGetValue(column, out text)) continue;
+                    Rectangle cell = grid.GetColumnDisplayRectangle(index, false);
+                    if (cell.Width == 0) continue;
+                    TextRenderer.DrawText(e.Graphics, text, Font, new Rectangle(cell.X, 0, right - cell.X, Height), ForeColor,
+                        TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                    right = cell.X;
+                }
+            }
         }
 
         /// <summary>A check box column whose cells are checked when the value equals Edit.ValueChecked.</summary>
@@ -389,10 +510,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 (hit.Type == DataGridViewHitTestType.Cell || hit.Type == DataGridViewHitTestType.RowHeader));
         }
 
-        /// <summary>Sizes the shown columns to their contents.</summary>
+        /// <summary>Sizes the shown columns to their contents and footer texts.</summary>
         public void BestFitColumns()
         {
             GridControl?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+            GridControl?.FitFooter();
         }
 
         internal virtual GridOptionsView CreateOptionsView() { return new GridOptionsView(); }
@@ -540,6 +662,8 @@ namespace DevExpress.XtraGrid.Columns
                 Changed();
             }
         }
+
+        internal void KeepWidth(int value) { width = value; }
 
         private void Changed() { View?.OnColumnChanged(); }
     }
