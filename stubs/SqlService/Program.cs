@@ -173,8 +173,8 @@ namespace SqlService
 
         // Like SqlDataAdapter.Fill: data set "NewDataSet", tables "Table", "Table1", ...; column
         // types come from the declared column types (bit -> Boolean, int -> Int32, decimal ->
-        // Decimal, float -> Double, text and dates -> String), and from the values for
-        // expressions.
+        // Decimal, float -> Double, date and datetime -> DateTime without a time zone, text ->
+        // String), and from the values for expressions.
         private static DataSet Query(string sql)
         {
             var ds = new DataSet("NewDataSet");
@@ -205,7 +205,8 @@ namespace SqlService
                             if (string.IsNullOrEmpty(name)) name = "Column1";
                             string unique = name;
                             for (int k = 1; table.Columns.Contains(unique); k++) unique = name + k;
-                            table.Columns.Add(unique, ColumnType(declared[c], rows, c));
+                            DataColumn column = table.Columns.Add(unique, ColumnType(declared[c], rows, c));
+                            if (column.DataType == typeof(DateTime)) column.DateTimeMode = DataSetDateTime.Unspecified;
                         }
                         foreach (object[] values in rows)
                         {
@@ -233,7 +234,8 @@ namespace SqlService
             if (!storageClass)
             {
                 string d = declared.ToLowerInvariant();
-                if (d.Contains("date") || d.Contains("time") || d.Contains("char") || d.Contains("text")) return typeof(string);
+                if (d.Contains("date") || d.Contains("time")) return typeof(DateTime);
+                if (d.Contains("char") || d.Contains("text")) return typeof(string);
                 if (d.Contains("bit") || d.Contains("bool")) return typeof(bool);
                 if (d.Contains("bigint")) return typeof(long);
                 if (d.Contains("int")) return typeof(int);
@@ -276,6 +278,11 @@ namespace SqlService
                 if (s == "1" || string.Equals(s, "true", StringComparison.OrdinalIgnoreCase)) return true;
                 if (s == "0" || string.Equals(s, "false", StringComparison.OrdinalIgnoreCase)) return false;
                 return DBNull.Value;
+            }
+            if (type == typeof(DateTime))
+            {
+                DateTime t;
+                return DateTime.TryParse(s, inv, DateTimeStyles.None, out t) ? (object)t : DBNull.Value;
             }
             decimal m;
             if (!decimal.TryParse(s, NumberStyles.Float, inv, out m))

@@ -1,7 +1,9 @@
 // Stand-in for the SQL web service, which can't be had here: rewrites the few T-SQL forms that
 // the project's SQL uses into SQLite SQL. `[name]` quoting and row_number() over SQLite takes as
 // they are; rewritten are `top n` (also inside a parenthesised subquery), convert(varchar(n), x,
-// style), year(x), month(x) (as the text '2026', '05') and len(x).
+// style), year(x), month(x) (as the integers 2026, 5, as in T-SQL) and len(x). A case expression
+// whose results all hold one of year(), month() or len() is an int in T-SQL, and so becomes an
+// integer here too (which a text literal is then compared with as a number).
 using System.Collections.Generic;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -24,19 +26,47 @@ namespace SqlService
             return string.Join(";", statements);
         }
 
-        // Translates tokens up to a ')' of the enclosing level (not consumed), a ';' at the top
-        // level, a ',' when in an argument list, or the end. A `top n` of this level becomes a
-        // `limit n` at its end.
         private static string Sequence(List<string> toks, ref int i, bool inArgs)
+        {
+            bool numeric;
+            return Sequence(toks, ref i, inArgs, false, out numeric);
+        }
+
+        // Translates tokens up to a ')' of the enclosing level (not consumed), a ';' at the top
+        // level, a ',' when in an argument list, the `end` of a case expression when in one, or
+        // the end. A `top n` of this level becomes a `limit n` at its end. numeric: in a case
+        // expression, every result (after then or else) holds year(), month() or len().
+        private static string Sequence(List<string> toks, ref int i, bool inArgs, bool inCase, out bool numeric)
         {
             var sb = new StringBuilder();
             string limit = null;
             string lastWord = "";
+            int results = 0, numericResults = 0;
+            bool inResult = false, resultNumeric = false;
             while (i < toks.Count)
             {
                 string t = toks[i];
                 if (t == ")" || t == ";" || (inArgs && t == ",")) break;
                 string lower = t.ToLowerInvariant();
+                if (inCase && lower == "end") break;
+                if (inCase && (lower == "when" || lower == "then" || lower == "else"))
+                {
+                    if (inResult && resultNumeric) numericResults++;
+                    inResult = lower != "when";
+                    if (inResult) results++;
+                    resultNumeric = false;
+                }
+                if (lower == "case" && lastWord != ".")
+                {
+                    i++;
+                    bool caseNumeric;
+                    string body = Sequence(toks, ref i, false, true, out caseNumeric);
+                    if (i < toks.Count) i++;   // the end
+                    sb.Append(caseNumeric ? "cast(case" + body + "end as integer)" : "case" + body + "end");
+                    resultNumeric |= caseNumeric;
+                    lastWord = "end";
+                    continue;
+                }
                 if (t == "(")
                 {
                     i++;
@@ -74,6 +104,7 @@ namespace SqlService
                             break;
                         }
                         sb.Append(Function(lower, args));
+                        resultNumeric |= lower != "convert";
                         lastWord = ")";
                         continue;
                     }
@@ -82,6 +113,8 @@ namespace SqlService
                 if (!char.IsWhiteSpace(t[0])) lastWord = lower;
                 i++;
             }
+            if (inResult && resultNumeric) numericResults++;
+            numeric = results > 0 && numericResults == results;
             if (limit == null) return sb.ToString();
             return sb.ToString().TrimEnd() + " limit " + limit;
         }
@@ -90,8 +123,8 @@ namespace SqlService
         {
             switch (name)
             {
-                case "year": return "strftime('%Y'," + args[0] + ")";
-                case "month": return "strftime('%m'," + args[0] + ")";
+                case "year": return "cast(strftime('%Y'," + args[0] + ") as integer)";
+                case "month": return "cast(strftime('%m'," + args[0] + ") as integer)";
                 case "len": return "length(rtrim(" + args[0] + "))";
             }
             // convert(type, x [, style])

@@ -113,6 +113,8 @@ namespace PrisaNia.Tests
             VarAbstr.DoSqlString("insert into T_Balance_CancelAfterCerification_CreditFee (TermDate,CarNumber,SecondCarNumber) values ('2025-05-01','" + car + "1','H1')");
             VarAbstr.DoSqlString("insert into T_Balance_CancelAfterCerification_CreditFee (TermDate,CarNumber,SecondCarNumber) values ('2025-05-20','" + car + "2','H2')");
             VarAbstr.DoSqlString("insert into T_Balance_CancelAfterCerification_CreditFee (TermDate,CarNumber,SecondCarNumber) values ('2025-06-01','" + car + "1','H1')");
+            string[] ids = VarAbstr.GetDataTableBySqlString("select RowID from T_Balance_CancelAfterCerification_CreditFee where CarNumber like '" + car
+                + "%' and TermDate < '2025-06-01' order by RowID desc").Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()).ToArray();
 
             Ui.Run(() => new Modals().Run(() =>
             {
@@ -127,14 +129,20 @@ namespace PrisaNia.Tests
 
                 GridView view = Ui.Get<GridView>(fees, "gridView1");
                 TextEdit carBox = Ui.Get<TextEdit>(fees, "txtCarNumber");
+                // A month before October finds its rows typed as "5" and as "05".
+                GridControl grid = Ui.Get<GridControl>(fees, "gdvCreditFeeMain");
                 year.Text = "2025";
-                month.Text = "05";
+                month.Text = "5";
                 carBox.Text = car;
                 Ui.Call(fees, "txtCarNumber_KeyPress", carBox, new KeyPressEventArgs('\r'));
                 Assert.Equal(new[] { car + "2", car + "1" }, Column(view, "CarNumber"));
                 Assert.Equal(new[] { "", "T" + Key }, Column(view, "Vehicle_Tonnage"));
                 Assert.Equal("所影响的行数为【 2 】行", Ui.Get<LabelControl>(fees, "labcount").Text);
+                Assert.Equal(ids, Column(view, "RowID"));
+                FocusCell(grid, 0, "TermDate");
+                Assert.Equal("2025-05", grid.CurrentCell.FormattedValue);
 
+                month.Text = "05";
                 carBox.Text = car + "2";
                 Ui.Call(fees, "btnSearch_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { car + "2" }, Column(view, "CarNumber"));
@@ -142,7 +150,6 @@ namespace PrisaNia.Tests
                 Ui.Call(fees, "btnSearch_Click", null, EventArgs.Empty);
 
                 // A click marks the focused row, and only that row.
-                GridControl grid = Ui.Get<GridControl>(fees, "gdvCreditFeeMain");
                 view.FocusedRowHandle = 0;
                 Ui.Call(grid, "OnClick", EventArgs.Empty);
                 view.FocusedRowHandle = 1;

@@ -713,7 +713,7 @@ namespace PrisaNia.Control.Center
 		{
 			try
 			{
-				this.SQL = "select '' as checked,TermDate,CarNumber,SecondCarNumber,Vehicle_Manage_Type,Vehicle_Kind,Vehicle_Tonnage,Recorder,RecordDate,Modifier,ModifyDate from ";
+				this.SQL = "select '' as checked,RowID,TermDate,CarNumber,SecondCarNumber,Vehicle_Manage_Type,Vehicle_Kind,Vehicle_Tonnage,Recorder,RecordDate,Modifier,ModifyDate from ";
 				this.SQL += "(select distinct a.*,b.Vehicle_Manage_Type,b.Vehicle_Kind, Trans_Model as Vehicle_Tonnage from T_Balance_CancelAfterCerification_CreditFee ";
 				this.SQL += "a left join T_transVehicle_Info b on a.CarNumber =b.Landmass_Mark  left join T_baseTrans_Type  c ";
 				this.SQL += "on c.Trans_Model=b.Vehicle_Type) as T_Balance_CancelAfterCerification_CreditFee where 1=1";
