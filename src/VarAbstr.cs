@@ -15,7 +15,7 @@ namespace PrisaNia
     {
         public const bool Blbegintrans = true;
         public static bool isTest = true;
-        public static string constr = "Data Source=192.168.0.54;Initial Catalog=SOPDatabase;Persist Security Info=False;User ID=sa;Password=<password>;Connection Timeout=30;";
+        public static string constr = System.Configuration.ConfigurationManager.ConnectionStrings["SOPDatabase"]?.ConnectionString;
 
         #region 报价查询变量
         public static int SalesInQrepty = 0;
@@ -172,8 +172,11 @@ namespace PrisaNia
             }
             else
             {
-                SqlCommand cmd = new SqlCommand(strSQL, GetConnection());
-                return cmd.ExecuteNonQuery();
+                using (SqlConnection conn = GetConnection())
+                using (SqlCommand cmd = new SqlCommand(strSQL, conn))
+                {
+                    return cmd.ExecuteNonQuery();
+                }
             }
         }
         public static DataTable GetDataTableBySqlString(string strSQL)                                                         //取得SQL的数据表
@@ -195,10 +198,13 @@ namespace PrisaNia
                 ArrayList al = new ArrayList();
                 al.AddRange(strSQL.Split(' '));
                 string TableName = al[al.IndexOf("from") + 1].ToString();
-                SqlDataAdapter SD = new SqlDataAdapter(strSQL, GetConnection());
-                DataTable DT = new DataTable();
-                SD.Fill(DT);
-                return DT;
+                using (SqlConnection conn = GetConnection())
+                {
+                    SqlDataAdapter SD = new SqlDataAdapter(strSQL, conn);
+                    DataTable DT = new DataTable();
+                    SD.Fill(DT);
+                    return DT;
+                }
             }
 
         }
@@ -210,10 +216,13 @@ namespace PrisaNia
             }
             else
             {
-                SqlDataAdapter SD = new SqlDataAdapter(strSQL, GetConnection());
-                DataSet DT = new DataSet();
-                SD.Fill(DT);
-                return DT;
+                using (SqlConnection conn = GetConnection())
+                {
+                    SqlDataAdapter SD = new SqlDataAdapter(strSQL, conn);
+                    DataSet DT = new DataSet();
+                    SD.Fill(DT);
+                    return DT;
+                }
             }
 
         }
@@ -230,7 +239,7 @@ namespace PrisaNia
         }
         public static bool IsNumeric2(string str)                                    //检查字符串是否为数字
         {
-            System.Text.RegularExpressions.Regex rex = new System.Text.RegularExpressions.Regex(@"^\d+(.\d+)?$");
+            System.Text.RegularExpressions.Regex rex = new System.Text.RegularExpressions.Regex(@"^\d+(\.\d+)?$");
             return rex.IsMatch(str);
         }
         public static String MyDATE(String strDB)                                  //转换成 yyyy-MM-dd  时间格式 
@@ -275,8 +284,14 @@ namespace PrisaNia
                     else
                     {
                         int strNum = Convert.ToInt32(ds.Tables[0].Rows[0]["NUM_START"].ToString()) + 1;
-                        strSQL = "update TB_SysInNum set NUM_START = '" + strNum + "' where NUM_TYPE = '" + SqlText(DH_TYPE) + "'";
-                        DoSqlString(strSQL);
+                        // The number moves on only while it still holds what was read; a client that
+                        // read the same number at the same time changes nothing and asks again.
+                        strSQL = "update TB_SysInNum set NUM_START = '" + strNum + "' where NUM_TYPE = '" + SqlText(DH_TYPE)
+                            + "' and NUM_START = '" + SqlText(ds.Tables[0].Rows[0]["NUM_START"].ToString()) + "'";
+                        if (DoSqlString(strSQL) == 0)
+                        {
+                            return GetSeqNoByYYMM(DH_TYPE);
+                        }
                         Curr_Code = DateTime.Now.ToString("yyMM") + strNum.ToString("D5");
                     }
                 }
@@ -319,8 +334,14 @@ namespace PrisaNia
                     else
                     {
                         int strNum = Convert.ToInt32(ds.Tables[0].Rows[0]["NUM_START"].ToString()) + 1;
-                        strSQL = "update TB_SysInNum set NUM_START = '" + strNum + "' where NUM_TYPE = '" + SqlText(DH_TYPE) + "'";
-                        DoSqlString(strSQL);
+                        // The number moves on only while it still holds what was read; a client that
+                        // read the same number at the same time changes nothing and asks again.
+                        strSQL = "update TB_SysInNum set NUM_START = '" + strNum + "' where NUM_TYPE = '" + SqlText(DH_TYPE)
+                            + "' and NUM_START = '" + SqlText(ds.Tables[0].Rows[0]["NUM_START"].ToString()) + "'";
+                        if (DoSqlString(strSQL) == 0)
+                        {
+                            return GetSeqByDate(DH_TYPE);
+                        }
                         Curr_Code = DateTime.Now.ToString("yyMMdd") + strNum.ToString("D3");
                     }
                 }
@@ -328,7 +349,7 @@ namespace PrisaNia
                 {
                     strSQL = "insert into TB_SysInNum(NUM_TYPE,NUM_DESC,NUM_START," +
                         "NUM_DATE,NUM_MD_DATE) values (" +
-                              "'" + SqlText(DH_TYPE) + "','" + SqlText(DH_TYPE) + "'," + "'1'," + "'" + DateTime.Now.ToString("y") + "'," + "'" +
+                              "'" + SqlText(DH_TYPE) + "','" + SqlText(DH_TYPE) + "'," + "'1'," + "'" + DateTime.Now.ToString("yyMMdd") + "'," + "'" +
                                MyDATE(System.DateTime.Now.Date.ToShortDateString()) + "') ";
                     DoSqlString(strSQL);
                     Curr_Code = DateTime.Now.ToString("yyMMdd") + "001";
@@ -359,7 +380,7 @@ namespace PrisaNia
             }
             catch
             {
-                return Rtn;
+                return false;
             }
         }
 

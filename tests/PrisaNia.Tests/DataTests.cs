@@ -67,6 +67,33 @@ namespace PrisaNia.Tests
             Assert.True(VarAbstr.UpdateSeqNo("1", type));
             Assert.Equal(1, VarAbstr.GetSeqNo(type));
             Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), Cell("select NUM_DATE from TB_SysInNum where NUM_TYPE = '" + type + "'"));
+
+            // An update that fails (the service cannot be reached) is reported as such.
+            PrisaNia.WebService_Sales.ServicesWeb service = PrisaNia.ClientPublic.ServiceFactory.getInstance().MainWebService;
+            string url = service.Url;
+            service.Url = "http://127.0.0.1:1/ServicesWeb.asmx";
+            try
+            {
+                Assert.False(VarAbstr.UpdateSeqNo("13", type));
+            }
+            finally
+            {
+                service.Url = url;
+            }
+            Assert.Equal(1, VarAbstr.GetSeqNo(type));
+        }
+
+        [Fact]
+        public void Clients_that_ask_for_document_numbers_at_once_get_distinct_numbers()
+        {
+            foreach (Func<string, string> next in new Func<string, string>[] { VarAbstr.GetSeqNoByYYMM, VarAbstr.GetSeqByDate })
+            {
+                string type = next.Method.Name.Substring(6) + Key;
+                next(type);
+                System.Collections.Concurrent.ConcurrentBag<string> numbers = new System.Collections.Concurrent.ConcurrentBag<string>();
+                System.Threading.Tasks.Parallel.For(0, 20, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = 4 }, i => numbers.Add(next(type)));
+                Assert.Equal(20, numbers.Distinct().Count());
+            }
         }
 
         [Fact]
