@@ -308,7 +308,7 @@ namespace PrisaNia
                 MyLow = Convert.ToInt16(tn.GetNodeCount(false));
                 for (int i = 1; i <= MyLow; i++)
                 {
-                    tv.Nodes.RemoveAt(tn.FirstNode.Index);
+                    tn.Nodes.RemoveAt(tn.FirstNode.Index);
                 }
                 tn.ImageIndex = 1;
             }
@@ -374,8 +374,9 @@ namespace PrisaNia
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "错误提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -389,10 +390,10 @@ namespace PrisaNia
             {
                 string str_sql = "SELECT Addr_Code,Num_Code,Addr_Name,AdminCode,AdminArea,BussinArea,PlaceProperty FROM TB_BaseAddressInfo ";
                 // The same trimmed and escaped text is used twice: once as an exact Num_Code match
-                // and once as a substring of addrfindname. Input "12" becomes Num_Code = '12' or
-                // addrfindname like '%12%'. Empty input gives like '%%', which matches every row
-                // whose addrfindname is not null.
-                str_sql = str_sql + " where levelnumber <= 2 and Num_Code = '"+txtCodeName.Text.Trim().Replace("'", "''")+"' or addrfindname like '%" + txtCodeName.Text.Trim().Replace("'", "''") + "%' order by AdminArea,Num_Code ";
+                // and once as a substring of addrfindname, both within levels 1 and 2. Input "12"
+                // becomes Num_Code = '12' or addrfindname like '%12%'. Empty input gives like '%%',
+                // which matches every such row whose addrfindname is not null.
+                str_sql = str_sql + " where levelnumber <= 2 and (Num_Code = '"+txtCodeName.Text.Trim().Replace("'", "''")+"' or addrfindname like '%" + txtCodeName.Text.Trim().Replace("'", "''") + "%') order by AdminArea,Num_Code ";
                 Rs = VarAbstr.GetDataSetbysql(str_sql, "");
                 if (Rs.Tables[0].Rows.Count > 0)
                 {
@@ -438,7 +439,10 @@ namespace PrisaNia
             if ((e.Control) && (e.KeyCode == Keys.C)) // 复制操作
             {
                 // 设置剪贴板的数据, 以便在其他应用程序中可以使用此数据   
-                Clipboard.SetDataObject(gridView1.GetFocusedRowCellValue(gridView1.FocusedColumn));
+                object value = gridView1.GetFocusedRowCellValue(gridView1.FocusedColumn);
+                // An empty list has no cell to copy.
+                if (value != null)
+                    Clipboard.SetDataObject(value);
                 // Marking the key as handled stops the grid from running its own copy after this
                 // one.
                 e.Handled = true;

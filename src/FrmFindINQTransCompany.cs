@@ -153,7 +153,7 @@ namespace PrisaNia
 			this.gridColumn1.FieldName = "TrackCompanyCode";
 			this.gridColumn1.Name = "gridColumn1";
 			this.gridColumn1.SummaryItem.DisplayFormat = "共【 {0} 】条记录";
-			this.gridColumn1.SummaryItem.FieldName = "Trans_Name";
+			this.gridColumn1.SummaryItem.FieldName = "TrackCompanyCode";
 			this.gridColumn1.SummaryItem.SummaryType = global::DevExpress.Data.SummaryItemType.Count;
 			this.gridColumn1.Visible = true;
 			this.gridColumn1.VisibleIndex = 0;
@@ -253,7 +253,7 @@ namespace PrisaNia
 			{
 					
 				SQL="select TrackCompanyCode,TrackCompanyName from TB_TruckPayQuote_Main where 1=1 and ";
-				SQL=SQL+"(TrackCompanyCode like '%"+txtCustName.Text.ToString().Replace("'","''")+"' or TrackCompanyName like '%"+
+				SQL=SQL+"(TrackCompanyCode like '%"+txtCustName.Text.ToString().Replace("'","''")+"%' or TrackCompanyName like '%"+
 					txtCustName.Text.ToString().Replace("'","''")+"%') ";		
 													
 				SQL+="Group by TrackCompanyCode,TrackCompanyName";				
@@ -264,6 +264,10 @@ namespace PrisaNia
 				{
 					gridControl1.DataSource=rs.Tables[0];
 					dc = gridView1.RowCount;
+				}
+				else
+				{
+					gridControl1.DataSource=null;
 				}
 			}
 			catch(System.Exception es)
@@ -308,7 +312,10 @@ namespace PrisaNia
 		{
 			if(e.Control&e.KeyCode==Keys.C)			
 			{
-				Clipboard.SetDataObject (this.gridView1.GetFocusedRowCellValue(this.gridView1.FocusedColumn));
+				object value = this.gridView1.GetFocusedRowCellValue(this.gridView1.FocusedColumn);
+				// An empty list has no cell to copy.
+				if (value != null)
+					Clipboard.SetDataObject(value);
 				e.Handled=true;
 			}
 		}

@@ -67,10 +67,11 @@ namespace PrisaNia
                 SQL = SQL + " WHERE a.LC_STK_CODE = b.STK_CODE and a.LC_STK_CODE = '" + str_Addr_Code.Replace("'", "''") + "' and a.LC_CODE like '%" + txtCodeName.Text.Trim().Replace("'", "''") + "%'";
                 SQL = SQL + "  order by STK_CODE,LC_CODE";
                 rs = VarAbstr.GetDataSetbysql(SQL, "");
-                // The grid is rebound only when rows come back. When nothing matches, it keeps
-                // showing the previous result.
+                // When nothing matches, the grid is emptied.
                 if (rs.Tables[0].Rows.Count > 0)
                     GridMain.DataSource = rs.Tables[0].DefaultView;
+                else
+                    GridMain.DataSource = null;
             }
             catch (Exception er)
             {
@@ -205,7 +206,7 @@ namespace PrisaNia
                 cnt = Convert.ToInt16(tn.GetNodeCount(false));
                 for (int i = 1; i <= cnt; i++)
                 {
-                    tv.Nodes.RemoveAt(tn.FirstNode.Index);
+                    tn.Nodes.RemoveAt(tn.FirstNode.Index);
                 }
                 tn.ImageIndex = 1;
             }
@@ -281,8 +282,8 @@ namespace PrisaNia
                     rs = VarAbstr.GetDataSetbysql(SQL, "");
                     if (rs.Tables[0].Rows.Count > 0)
                     {
-                        // The table is bound directly here, and an empty result clears the grid,
-                        // unlike in the search.
+                        // The table is bound directly here; an empty result clears the grid, as in
+                        // the search.
                         GridMain.DataSource = rs.Tables[0];
                         GridMain.Refresh();
                     }
@@ -292,8 +293,9 @@ namespace PrisaNia
                     }
                 }
             }
-            catch
+            catch (Exception er)
             {
+                MessageBox.Show(er.Message, "错误提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
@@ -303,7 +305,10 @@ namespace PrisaNia
         {
             if ((e.Control) && (e.KeyCode == Keys.C))
             {
-                Clipboard.SetDataObject(gridView1.GetFocusedRowCellValue(gridView1.FocusedColumn));
+                object value = gridView1.GetFocusedRowCellValue(gridView1.FocusedColumn);
+                // An empty list has no cell to copy.
+                if (value != null)
+                    Clipboard.SetDataObject(value);
                 // Marking the key as handled stops the grid from acting on Ctrl+C itself after the
                 // focused cell is copied.
                 e.Handled = true;

@@ -21,8 +21,21 @@ namespace PrisaNia.Tests
 
         private static void AddCity(string code)
         {
-            VarAbstr.DoSqlString("insert into TB_BaseAddressInfo (Addr_Code,Num_Code,Addr_Name,AdminCode,AdminArea,LevelNumber)"
-                + " values ('" + code + "','N" + code + "','城" + code + "','A" + code + "','区" + code + "',2)");
+            VarAbstr.DoSqlString("insert into TB_BaseAddressInfo (Addr_Code,Num_Code,Addr_Name,AdminCode,AdminArea,LevelNumber,AddrFindName)"
+                + " values ('" + code + "','N" + code + "','城" + code + "','A" + code + "','区" + code + "',2,'city" + code + "')");
+        }
+
+        private static string[] Rows(Form lookup, string field)
+        {
+            GridView view = Ui.Get<GridView>(lookup, "gridView1");
+            return Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(view.GetRowCellValue(i, field))).ToArray();
+        }
+
+        /// <summary>Types text into the lookup's search box and presses its 查询 button.</summary>
+        private static void Search(Form lookup, string box, string text)
+        {
+            Ui.Get<TextEdit>(lookup, box).Text = text;
+            Ui.Call(lookup, "btnSearch_Click", null, EventArgs.Empty);
         }
 
         /// <summary>Double-clicks the row of the open lookup whose field holds value.</summary>
@@ -44,12 +57,20 @@ namespace PrisaNia.Tests
         {
             string code = "C" + Key;
             AddCity(code);
+            // A level 3 place whose search name holds the same text stays out of the search.
+            VarAbstr.DoSqlString("insert into TB_BaseAddressInfo (Addr_Code,Num_Code,Addr_Name,LevelNumber,AddrFindName)"
+                + " values ('X" + code + "','NX" + code + "','镇" + code + "',3,'town" + code + "')");
             Ui.Run(() =>
             {
                 FrmActionRegist owner = new FrmActionRegist();
                 owner.Show();
                 ButtonEdit city = Ui.Get<ButtonEdit>(owner, "txtCity");
-                new Modals().Dialog<FrmFindCity>(find => Pick(find, "Addr_Code", code)).Run(() => Open(city));
+                new Modals().Dialog<FrmFindCity>(find =>
+                {
+                    Search(find, "txtCodeName", code);
+                    Assert.Equal(new[] { code }, Rows(find, "Addr_Code"));
+                    Pick(find, "Addr_Code", code);
+                }).Run(() => Open(city));
                 Assert.Equal("城" + code, city.Text);
                 owner.Close();
             });
@@ -129,7 +150,15 @@ namespace PrisaNia.Tests
                 FrmSalesInQRepty owner = new FrmSalesInQRepty();
                 owner.Show();
                 new Modals()
-                    .Dialog<FrmFindINQTransCompany>(find => Pick(find, "TrackCompanyCode", code))
+                    .Dialog<FrmFindINQTransCompany>(find =>
+                    {
+                        // A search that finds nothing empties the list; the start of a code finds it.
+                        Search(find, "txtCustName", "无" + Key);
+                        Assert.Empty(Rows(find, "TrackCompanyCode"));
+                        Search(find, "txtCustName", code.Substring(0, code.Length - 1));
+                        Assert.Equal(new[] { code }, Rows(find, "TrackCompanyCode"));
+                        Pick(find, "TrackCompanyCode", code);
+                    })
                     .Run(() => Open(Ui.Get<ButtonEdit>(owner, "txtTransName")));
                 Assert.Equal(code, Ui.Get<ButtonEdit>(owner, "txtTransName").Text);
                 Assert.Equal("示例" + Key, Ui.Get<TextEdit>(owner, "txtTransInfo").Text);
