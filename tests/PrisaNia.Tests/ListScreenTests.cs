@@ -97,6 +97,8 @@ namespace PrisaNia.Tests
                 Ui.Get<TextEdit>(scan, "txtWBNO").Text = "B" + Key;
                 Ui.Call(scan, "btnSearch_Click", null, EventArgs.Empty);
                 Assert.Equal(0, pager.RowsTotal);
+                // Ctrl+C in the empty list copies nothing: the clipboard keeps the last copy.
+                Assert.Equal("L" + Key + "09", CopyFocusedCell(grid));
                 stocks.Text = "OTHER";
                 Ui.Call(scan, "btnSearch_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "B" + Key }, Column(view, "BK_WB_NO"));
@@ -157,6 +159,13 @@ namespace PrisaNia.Tests
                 Assert.Equal(new[] { "N", "Y" }, Column(view, "checked"));
                 FocusCell(grid, 1, "CarNumber");
                 Assert.Equal(car + "1", CopyFocusedCell(grid));
+
+                // Ctrl+C in an empty list, or in the empty detail list, copies nothing.
+                carBox.Text = "无" + car;
+                Ui.Call(fees, "btnSearch_Click", null, EventArgs.Empty);
+                Assert.Equal(0, view.RowCount);
+                Assert.Equal(car + "1", CopyFocusedCell(grid));
+                Assert.Equal(car + "1", CopyFocusedCell(Ui.Get<GridControl>(fees, "gdvCreditFeeDetails")));
                 main.Close();
             }));
         }

@@ -211,7 +211,10 @@ namespace PrisaNia.Control.Center
 		{
 			if (e.Control && e.KeyCode == Keys.C)
 			{
-				Clipboard.SetDataObject(this.gridView1.GetFocusedRowCellValue(this.gridView1.FocusedColumn));
+				object value = this.gridView1.GetFocusedRowCellValue(this.gridView1.FocusedColumn);
+				// An empty list has no cell to copy.
+				if (value != null)
+					Clipboard.SetDataObject(value);
 				e.Handled = true;
 			}
 		}
@@ -220,7 +223,10 @@ namespace PrisaNia.Control.Center
 		{
 			if (e.Control && e.KeyCode == Keys.C)
 			{
-				Clipboard.SetDataObject(this.gridView2.GetFocusedRowCellValue(this.gridView2.FocusedColumn));
+				object value = this.gridView2.GetFocusedRowCellValue(this.gridView2.FocusedColumn);
+				// An empty list has no cell to copy.
+				if (value != null)
+					Clipboard.SetDataObject(value);
 				e.Handled = true;
 			}
 		}
@@ -744,7 +750,7 @@ namespace PrisaNia.Control.Center
 					}
 					else
 					{
-						this.gridView1.FocusedRowHandle = this.rs.Tables[0].Rows.Count + 1;
+						this.gridView1.FocusedRowHandle = this.rs.Tables[0].Rows.Count - 1;
 					}
 				}
 				this.labcount.Text = string.Concat("所影响的行数为【 ", this.gridView1.RowCount.ToString(), " 】行");

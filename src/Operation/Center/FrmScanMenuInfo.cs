@@ -147,7 +147,10 @@ namespace PrisaNia.Operation.Center
         {
             if (e.Control && e.KeyCode == Keys.C)
             {
-                Clipboard.SetDataObject(gridvScan.GetFocusedRowCellValue(gridvScan.FocusedColumn));
+                object value = gridvScan.GetFocusedRowCellValue(gridvScan.FocusedColumn);
+                // An empty list has no cell to copy.
+                if (value != null)
+                    Clipboard.SetDataObject(value);
                 e.Handled = true;
             }
         }
