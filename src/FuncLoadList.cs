@@ -283,6 +283,7 @@ namespace PrisaNia
             try
             {
                 CurrCcyCode.Properties.Items.Clear();
+                CurrCcyCode.Text = "";
                 DataSet mysoftda = new DataSet();
                 string strSql="select [Currency_Sign],[Currency_Type_Name] FROM [T_baseBalance_CurrencyType] "
                     +"where Currency_Sign in ('RMB','USD','HKD')" ;

@@ -197,6 +197,11 @@ namespace PrisaNia.Operation.Center
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                rpt.Dispose();
+                crystalNewRCL21.Dispose();
+            }
             base.Dispose(disposing);
         }
 
