@@ -28,11 +28,6 @@ namespace PrisaNia.Tests
             return (T)main.MdiChildren.Single(f => f.Text == title);
         }
 
-        private static string[] Column(GridView view, string field)
-        {
-            return Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, field).ToString()).ToArray();
-        }
-
         /// <summary>Puts the grid's current cell on the row and field, as a click on that cell does.</summary>
         private static void FocusCell(GridControl grid, int row, string field)
         {
@@ -101,7 +96,7 @@ namespace PrisaNia.Tests
                 Assert.Equal("L" + Key + "09", CopyFocusedCell(grid));
                 stocks.Text = "OTHER";
                 Ui.Call(scan, "btnSearch_Click", null, EventArgs.Empty);
-                Assert.Equal(new[] { "B" + Key }, Column(view, "BK_WB_NO"));
+                Assert.Equal(new[] { "B" + Key }, Ui.Column(view, "BK_WB_NO"));
                 main.Close();
             }));
         }
@@ -137,17 +132,17 @@ namespace PrisaNia.Tests
                 month.Text = "5";
                 carBox.Text = car;
                 Ui.Call(fees, "txtCarNumber_KeyPress", carBox, new KeyPressEventArgs('\r'));
-                Assert.Equal(new[] { car + "2", car + "1" }, Column(view, "CarNumber"));
-                Assert.Equal(new[] { "", "T" + Key }, Column(view, "Vehicle_Tonnage"));
+                Assert.Equal(new[] { car + "2", car + "1" }, Ui.Column(view, "CarNumber"));
+                Assert.Equal(new[] { "", "T" + Key }, Ui.Column(view, "Vehicle_Tonnage"));
                 Assert.Equal("所影响的行数为【 2 】行", Ui.Get<LabelControl>(fees, "labcount").Text);
-                Assert.Equal(ids, Column(view, "RowID"));
+                Assert.Equal(ids, Ui.Column(view, "RowID"));
                 FocusCell(grid, 0, "TermDate");
                 Assert.Equal("2025-05", grid.CurrentCell.FormattedValue);
 
                 month.Text = "05";
                 carBox.Text = car + "2";
                 Ui.Call(fees, "btnSearch_Click", null, EventArgs.Empty);
-                Assert.Equal(new[] { car + "2" }, Column(view, "CarNumber"));
+                Assert.Equal(new[] { car + "2" }, Ui.Column(view, "CarNumber"));
                 carBox.Text = car;
                 Ui.Call(fees, "btnSearch_Click", null, EventArgs.Empty);
 
@@ -156,7 +151,7 @@ namespace PrisaNia.Tests
                 Ui.Call(grid, "OnClick", EventArgs.Empty);
                 view.FocusedRowHandle = 1;
                 Ui.Call(grid, "OnClick", EventArgs.Empty);
-                Assert.Equal(new[] { "N", "Y" }, Column(view, "checked"));
+                Assert.Equal(new[] { "N", "Y" }, Ui.Column(view, "checked"));
                 FocusCell(grid, 1, "CarNumber");
                 Assert.Equal(car + "1", CopyFocusedCell(grid));
 

@@ -25,12 +25,6 @@ namespace PrisaNia.Tests
                 + " values ('" + code + "','N" + code + "','城" + code + "','A" + code + "','区" + code + "',2,'city" + code + "')");
         }
 
-        private static string[] Rows(Form lookup, string field)
-        {
-            GridView view = Ui.Get<GridView>(lookup, "gridView1");
-            return Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(view.GetRowCellValue(i, field))).ToArray();
-        }
-
         /// <summary>Types text into the lookup's search box and presses its 查询 button.</summary>
         private static void Search(Form lookup, string box, string text)
         {
@@ -68,7 +62,7 @@ namespace PrisaNia.Tests
                 new Modals().Dialog<FrmFindCity>(find =>
                 {
                     Search(find, "txtCodeName", code);
-                    Assert.Equal(new[] { code }, Rows(find, "Addr_Code"));
+                    Assert.Equal(new[] { code }, Ui.Column(Ui.Get<GridView>(find, "gridView1"), "Addr_Code"));
                     Pick(find, "Addr_Code", code);
                 }).Run(() => Open(city));
                 Assert.Equal("城" + code, city.Text);
@@ -154,9 +148,9 @@ namespace PrisaNia.Tests
                     {
                         // A search that finds nothing empties the list; the start of a code finds it.
                         Search(find, "txtCustName", "无" + Key);
-                        Assert.Empty(Rows(find, "TrackCompanyCode"));
+                        Assert.Empty(Ui.Column(Ui.Get<GridView>(find, "gridView1"), "TrackCompanyCode"));
                         Search(find, "txtCustName", code.Substring(0, code.Length - 1));
-                        Assert.Equal(new[] { code }, Rows(find, "TrackCompanyCode"));
+                        Assert.Equal(new[] { code }, Ui.Column(Ui.Get<GridView>(find, "gridView1"), "TrackCompanyCode"));
                         Pick(find, "TrackCompanyCode", code);
                     })
                     .Run(() => Open(Ui.Get<ButtonEdit>(owner, "txtTransName")));

@@ -98,6 +98,17 @@ namespace PrisaNia.Tests
             throw new MissingMethodException(target.GetType().Name, name);
         }
 
+        /// <summary>The field's values in the rows that the view lists.</summary>
+        public static string[] Column(GridView view, string field)
+        {
+            string[] values = new string[view.RowCount];
+            for (int i = 0; i < values.Length; i++)
+            {
+                values[i] = view.GetRowCellValue(i, field).ToString();
+            }
+            return values;
+        }
+
         /// <summary>Focuses the row whose field shows value; fails if the view does not list it.</summary>
         public static void FocusRow(GridView view, string field, string value)
         {
