@@ -6,7 +6,7 @@ using Xunit;
 namespace PrisaNia.Tests
 {
     /// <summary>
-    /// Issue 3: the data jobs through the real path (VarAbstr / FuncLoadList -> proxy -> HTTP ->
+    /// The data jobs through the real path (VarAbstr / FuncLoadList -> proxy -> HTTP ->
     /// stand-in SQL service -> SQLite), on rows that each test writes.
     /// </summary>
     [Collection("Server")]

@@ -11,7 +11,7 @@ using Xunit;
 namespace PrisaNia.Tests
 {
     /// <summary>
-    /// Issue 5: the screens that open the first commit's dialogs (车辆档案 -> FrmVehicleE ->
+    /// The screens that open the dialogs (车辆档案 -> FrmVehicleE ->
     /// FrmFindTransCompany, 单证管理 -> FrmCustDocuCD, 过磅称重 -> FrmOPSCry), worked as a user would.
     /// </summary>
     [Collection("Server")]

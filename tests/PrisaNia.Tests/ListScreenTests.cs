@@ -12,7 +12,7 @@ using Xunit;
 namespace PrisaNia.Tests
 {
     /// <summary>
-    /// Issue 4: the list screens 进出扫描, 车辆管理费用 and 应付操作费用信息, opened from the menu.
+    /// The list screens 进出扫描, 车辆管理费用 and 应付操作费用信息, opened from the menu.
     /// </summary>
     [Collection("Server")]
     public class ListScreenTests

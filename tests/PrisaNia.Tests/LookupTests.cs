@@ -11,7 +11,7 @@ using Xunit;
 namespace PrisaNia.Tests
 {
     /// <summary>
-    /// Issue 6: the lookups FrmFindCity, FrmFindStockAddr and FrmFindINQTransCompany, each opened
+    /// The lookups FrmFindCity, FrmFindStockAddr and FrmFindINQTransCompany, each opened
     /// by the button of an owner; a double-click on a row hands the row to the owner.
     /// </summary>
     [Collection("Server")]

@@ -5,7 +5,7 @@ using Xunit;
 namespace PrisaNia.Tests
 {
     /// <summary>
-    /// Issue 2: the main window's menu opens each screen once inside it, and the 系统设置 items pick
+    /// The main window's menu opens each screen once inside it, and the 系统设置 items pick
     /// the user's warehouse.
     /// </summary>
     [Collection("Server")]
