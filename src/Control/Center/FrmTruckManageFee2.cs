@@ -136,7 +136,7 @@ namespace PrisaNia.Control.Center
 
 		private void cboMonth_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (e.KeyChar.Equals('\r'))
+			if (e.KeyChar == '\r')
 			{
 				this.LoadInitData();
 			}
@@ -144,7 +144,7 @@ namespace PrisaNia.Control.Center
 
 		private void cboYear_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (e.KeyChar.Equals('\r'))
+			if (e.KeyChar == '\r')
 			{
 				this.LoadInitData();
 			}
@@ -163,7 +163,7 @@ namespace PrisaNia.Control.Center
 			{
 				if (j < 10)
 				{
-					this.cboMonth.Properties.Items.Add(string.Concat("0", j));
+					this.cboMonth.Properties.Items.Add("0" + j);
 				}
 				else
 				{
@@ -298,7 +298,7 @@ namespace PrisaNia.Control.Center
 			((ISupportInitialize)this.cboMonth.Properties).BeginInit();
 			((ISupportInitialize)this.cboYear.Properties).BeginInit();
 			((ISupportInitialize)this.txtCarNumber.Properties).BeginInit();
-			base.SuspendLayout();
+			this.SuspendLayout();
 			Bars bars = this.barManager1.Bars;
 			Bar[] barArray = new Bar[] { this.bar1 };
 			bars.AddRange(barArray);
@@ -680,20 +680,20 @@ namespace PrisaNia.Control.Center
 			this.labelControl1.Size = new Size(51, 17);
 			this.labelControl1.TabIndex = 0;
 			this.labelControl1.Text = "车牌号码:";
-			base.AutoScaleDimensions = new SizeF(6f, 12f);
-			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			base.ClientSize = new Size(1111, 663);
-			base.Controls.Add(this.s1);
-			base.Controls.Add(this.g1);
-			base.Controls.Add(this.barDockControlLeft);
-			base.Controls.Add(this.barDockControlRight);
-			base.Controls.Add(this.barDockControlBottom);
-			base.Controls.Add(this.barDockControlTop);
-			base.Name = "FrmTruckManageFee2";
+			this.AutoScaleDimensions = new SizeF(6f, 12f);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.ClientSize = new Size(1111, 663);
+			this.Controls.Add(this.s1);
+			this.Controls.Add(this.g1);
+			this.Controls.Add(this.barDockControlLeft);
+			this.Controls.Add(this.barDockControlRight);
+			this.Controls.Add(this.barDockControlBottom);
+			this.Controls.Add(this.barDockControlTop);
+			this.Name = "FrmTruckManageFee2";
 			this.ShowIcon = false;
 			this.ShowInTaskbar = false;
 			this.Text = "车辆管理费用";
-			base.Load += new EventHandler(this.FrmTruckManageFee2_Load);
+			this.Load += new EventHandler(this.FrmTruckManageFee2_Load);
 			((ISupportInitialize)this.barManager1).EndInit();
 			((ISupportInitialize)this.s1).EndInit();
 			this.s1.ResumeLayout(false);
@@ -712,7 +712,7 @@ namespace PrisaNia.Control.Center
 			((ISupportInitialize)this.cboMonth.Properties).EndInit();
 			((ISupportInitialize)this.cboYear.Properties).EndInit();
 			((ISupportInitialize)this.txtCarNumber.Properties).EndInit();
-			base.ResumeLayout(false);
+			this.ResumeLayout(false);
 		}
 
 		private void LoadInitData()
@@ -725,15 +725,15 @@ namespace PrisaNia.Control.Center
 				this.SQL += "on c.Trans_Model=b.Vehicle_Type) as T_Balance_CancelAfterCerification_CreditFee where 1=1";
 				if (this.cboYear.Text != "")
 				{
-					this.SQL = string.Concat(this.SQL, " and  year(TermDate)= '", this.cboYear.Text.Replace("'", "''"), "'");
+					this.SQL += " and  year(TermDate)= '" + this.cboYear.Text.Replace("'", "''") + "'";
 				}
 				if (this.cboMonth.Text != "")
 				{
-					this.SQL = string.Concat(this.SQL, " and  case when  len(month(TermDate))=1 then '0'+month(TermDate) else  month(TermDate) end ='", this.cboMonth.Text.Replace("'", "''"), "'");
+					this.SQL += " and  case when  len(month(TermDate))=1 then '0'+month(TermDate) else  month(TermDate) end ='" + this.cboMonth.Text.Replace("'", "''") + "'";
 				}
 				if (this.txtCarNumber.Text.Trim() != "")
 				{
-					this.SQL = string.Concat(this.SQL, " and CarNumber like '%", this.txtCarNumber.Text.Trim().Replace("'", "''"), "%'");
+					this.SQL += " and CarNumber like '%" + this.txtCarNumber.Text.Trim().Replace("'", "''") + "%'";
 				}
 				this.SQL += " order by RowID desc";
 				this.rs = VarAbstr.GetDataSetbysql(this.SQL, "");
@@ -753,7 +753,7 @@ namespace PrisaNia.Control.Center
 						this.gridView1.FocusedRowHandle = this.rs.Tables[0].Rows.Count - 1;
 					}
 				}
-				this.labcount.Text = string.Concat("所影响的行数为【 ", this.gridView1.RowCount.ToString(), " 】行");
+				this.labcount.Text = "所影响的行数为【 " + this.gridView1.RowCount + " 】行";
 			}
 			catch (Exception exception)
 			{
@@ -763,7 +763,7 @@ namespace PrisaNia.Control.Center
 
 		private void txtCarNumber_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (e.KeyChar.Equals('\r'))
+			if (e.KeyChar == '\r')
 			{
 				this.LoadInitData();
 			}
