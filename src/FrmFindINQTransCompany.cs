@@ -7,21 +7,21 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace PrisaNia
 {
-	public class FrmFindINQTransCompany : global::System.Windows.Forms.Form
+	public class FrmFindINQTransCompany : System.Windows.Forms.Form
 	{
-		private global::System.ComponentModel.IContainer components = null;
+		private System.ComponentModel.IContainer components = null;
 
-		private global::System.Windows.Forms.ImageList imageList1;
+		private System.Windows.Forms.ImageList imageList1;
 
-		private global::DevExpress.XtraGrid.GridControl gridControl1;
+		private DevExpress.XtraGrid.GridControl gridControl1;
 
-		private global::DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+		private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
 
-		private global::DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+		private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
 
-		private global::DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+		private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
 
-		private global::DevExpress.XtraGrid.Views.Grid.GridView gridView2;
+		private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
 
 		private PanelControl panelControl1;
 
@@ -29,7 +29,7 @@ namespace PrisaNia
 
 		private SimpleButton btnSearch;
 
-		private global::System.Windows.Forms.Label Label3;
+		private System.Windows.Forms.Label Label3;
 
 		private DataSet rs = new DataSet();
 
@@ -51,30 +51,30 @@ namespace PrisaNia
 
 		private void InitializeComponent()
 		{
-			this.components = new global::System.ComponentModel.Container();
-			global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(FrmFindINQTransCompany));
-			this.imageList1 = new global::System.Windows.Forms.ImageList(this.components);
-			this.gridView2 = new global::DevExpress.XtraGrid.Views.Grid.GridView();
-			this.gridControl1 = new global::DevExpress.XtraGrid.GridControl();
-			this.gridView1 = new global::DevExpress.XtraGrid.Views.Grid.GridView();
-			this.gridColumn1 = new global::DevExpress.XtraGrid.Columns.GridColumn();
-			this.gridColumn2 = new global::DevExpress.XtraGrid.Columns.GridColumn();
+			this.components = new System.ComponentModel.Container();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmFindINQTransCompany));
+			this.imageList1 = new System.Windows.Forms.ImageList(this.components);
+			this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
+			this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+			this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+			this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.panelControl1 = new PanelControl();
 			this.btnSearch = new SimpleButton();
 			this.txtCustName = new TextEdit();
-			this.Label3 = new global::System.Windows.Forms.Label();
-			((global::System.ComponentModel.ISupportInitialize)(this.gridView2)).BeginInit();
-			((global::System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
-			((global::System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
-			((global::System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+			this.Label3 = new System.Windows.Forms.Label();
+			((System.ComponentModel.ISupportInitialize)(this.gridView2)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
 			this.panelControl1.SuspendLayout();
-			((global::System.ComponentModel.ISupportInitialize)(this.txtCustName.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtCustName.Properties)).BeginInit();
 			this.SuspendLayout();
 			// 
 			// imageList1
 			// 
-			this.imageList1.ImageStream = ((global::System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
-			this.imageList1.TransparentColor = global::System.Drawing.Color.Transparent;
+			this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+			this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
 			this.imageList1.Images.SetKeyName(0, "帮助.ico");
 			this.imageList1.Images.SetKeyName(1, "保存.ico");
 			this.imageList1.Images.SetKeyName(2, "查看2.ico");
@@ -114,24 +114,24 @@ namespace PrisaNia
 			// gridControl1
 			// 
 			this.gridControl1.EmbeddedNavigator.Name = "";
-			this.gridControl1.Font = new global::System.Drawing.Font("微软雅黑", 9F);
-			this.gridControl1.Location = new global::System.Drawing.Point(3, 48);
+			this.gridControl1.Font = new System.Drawing.Font("微软雅黑", 9F);
+			this.gridControl1.Location = new System.Drawing.Point(3, 48);
 			this.gridControl1.MainView = this.gridView1;
 			this.gridControl1.Name = "gridControl1";
-			this.gridControl1.Size = new global::System.Drawing.Size(527, 368);
+			this.gridControl1.Size = new System.Drawing.Size(527, 368);
 			this.gridControl1.TabIndex = 5;
 			this.gridControl1.TabStop = false;
-			this.gridControl1.ViewCollection.AddRange(new global::DevExpress.XtraGrid.Views.Base.BaseView[] {
+			this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
 				this.gridView1,
 				this.gridView2});
 			// 
 			// gridView1
 			// 
-			this.gridView1.Appearance.HeaderPanel.Font = new global::System.Drawing.Font("微软雅黑", 9F);
+			this.gridView1.Appearance.HeaderPanel.Font = new System.Drawing.Font("微软雅黑", 9F);
 			this.gridView1.Appearance.HeaderPanel.Options.UseFont = true;
-			this.gridView1.Appearance.Row.Font = new global::System.Drawing.Font("微软雅黑", 9F);
+			this.gridView1.Appearance.Row.Font = new System.Drawing.Font("微软雅黑", 9F);
 			this.gridView1.Appearance.Row.Options.UseFont = true;
-			this.gridView1.Columns.AddRange(new global::DevExpress.XtraGrid.Columns.GridColumn[] {
+			this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
 				this.gridColumn1,
 				this.gridColumn2});
 			this.gridView1.GridControl = this.gridControl1;
@@ -142,26 +142,26 @@ namespace PrisaNia
 			this.gridView1.OptionsView.EnableAppearanceOddRow = true;
 			this.gridView1.OptionsView.ShowFooter = true;
 			this.gridView1.OptionsView.ShowGroupPanel = false;
-			this.gridView1.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.gridView1_KeyDown);
-			this.gridView1.MouseDown += new global::System.Windows.Forms.MouseEventHandler(this.gridView1_MouseDown);
+			this.gridView1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gridView1_KeyDown);
+			this.gridView1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gridView1_MouseDown);
 			// 
 			// gridColumn1
 			// 
-			this.gridColumn1.AppearanceHeader.Font = new global::System.Drawing.Font("微软雅黑", 9F);
+			this.gridColumn1.AppearanceHeader.Font = new System.Drawing.Font("微软雅黑", 9F);
 			this.gridColumn1.AppearanceHeader.Options.UseFont = true;
 			this.gridColumn1.Caption = "供应商名称";
 			this.gridColumn1.FieldName = "TrackCompanyCode";
 			this.gridColumn1.Name = "gridColumn1";
 			this.gridColumn1.SummaryItem.DisplayFormat = "共【 {0} 】条记录";
 			this.gridColumn1.SummaryItem.FieldName = "TrackCompanyCode";
-			this.gridColumn1.SummaryItem.SummaryType = global::DevExpress.Data.SummaryItemType.Count;
+			this.gridColumn1.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Count;
 			this.gridColumn1.Visible = true;
 			this.gridColumn1.VisibleIndex = 0;
 			this.gridColumn1.Width = 299;
 			// 
 			// gridColumn2
 			// 
-			this.gridColumn2.AppearanceHeader.Font = new global::System.Drawing.Font("微软雅黑", 9F);
+			this.gridColumn2.AppearanceHeader.Font = new System.Drawing.Font("微软雅黑", 9F);
 			this.gridColumn2.AppearanceHeader.Options.UseFont = true;
 			this.gridColumn2.Caption = "供应商介绍";
 			this.gridColumn2.FieldName = "TrackCompanyName";
@@ -175,73 +175,73 @@ namespace PrisaNia
 			this.panelControl1.Controls.Add(this.btnSearch);
 			this.panelControl1.Controls.Add(this.txtCustName);
 			this.panelControl1.Controls.Add(this.Label3);
-			this.panelControl1.Location = new global::System.Drawing.Point(3, 3);
+			this.panelControl1.Location = new System.Drawing.Point(3, 3);
 			this.panelControl1.Name = "panelControl1";
-			this.panelControl1.Size = new global::System.Drawing.Size(527, 39);
+			this.panelControl1.Size = new System.Drawing.Size(527, 39);
 			this.panelControl1.TabIndex = 6;
 			// 
 			// btnSearch
 			// 
 			this.btnSearch.ImageIndex = 9;
 			this.btnSearch.ImageList = this.imageList1;
-			this.btnSearch.Location = new global::System.Drawing.Point(380, 7);
+			this.btnSearch.Location = new System.Drawing.Point(380, 7);
 			this.btnSearch.Name = "btnSearch";
-			this.btnSearch.Size = new global::System.Drawing.Size(58, 23);
+			this.btnSearch.Size = new System.Drawing.Size(58, 23);
 			this.btnSearch.TabIndex = 10;
 			this.btnSearch.Text = "查询";
-			this.btnSearch.Click += new global::System.EventHandler(this.btnSearch_Click);
+			this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
 			// 
 			// txtCustName
 			// 
-			this.txtCustName.Location = new global::System.Drawing.Point(93, 7);
+			this.txtCustName.Location = new System.Drawing.Point(93, 7);
 			this.txtCustName.Name = "txtCustName";
-			this.txtCustName.Properties.Appearance.Font = new global::System.Drawing.Font("微软雅黑", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtCustName.Properties.Appearance.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtCustName.Properties.Appearance.Options.UseFont = true;
-			this.txtCustName.Size = new global::System.Drawing.Size(236, 23);
+			this.txtCustName.Size = new System.Drawing.Size(236, 23);
 			this.txtCustName.TabIndex = 0;
-			this.txtCustName.KeyPress += new global::System.Windows.Forms.KeyPressEventHandler(this.txtCustName_KeyPress);
+			this.txtCustName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCustName_KeyPress);
 			// 
 			// Label3
 			// 
 			this.Label3.AutoSize = true;
-			this.Label3.BackColor = global::System.Drawing.SystemColors.Control;
-			this.Label3.Cursor = global::System.Windows.Forms.Cursors.Default;
-			this.Label3.Font = new global::System.Drawing.Font("微软雅黑", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.Label3.ForeColor = global::System.Drawing.SystemColors.ControlText;
-			this.Label3.Location = new global::System.Drawing.Point(15, 10);
+			this.Label3.BackColor = System.Drawing.SystemColors.Control;
+			this.Label3.Cursor = System.Windows.Forms.Cursors.Default;
+			this.Label3.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.Label3.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.Label3.Location = new System.Drawing.Point(15, 10);
 			this.Label3.Name = "Label3";
-			this.Label3.RightToLeft = global::System.Windows.Forms.RightToLeft.No;
-			this.Label3.Size = new global::System.Drawing.Size(75, 17);
+			this.Label3.RightToLeft = System.Windows.Forms.RightToLeft.No;
+			this.Label3.Size = new System.Drawing.Size(75, 17);
 			this.Label3.TabIndex = 9;
 			this.Label3.Text = "供应商名称: ";
 			// 
 			// FrmFindINQTransCompany
 			// 
-			this.AutoScaleDimensions = new global::System.Drawing.SizeF(6F, 12F);
-			this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new global::System.Drawing.Size(534, 419);
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.ClientSize = new System.Drawing.Size(534, 419);
 			this.Controls.Add(this.panelControl1);
 			this.Controls.Add(this.gridControl1);
-			this.FormBorderStyle = global::System.Windows.Forms.FormBorderStyle.FixedDialog;
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
 			this.Name = "FrmFindINQTransCompany";
 			this.ShowIcon = false;
 			this.ShowInTaskbar = false;
-			this.StartPosition = global::System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "供应商资料查询";
-			this.Load += new global::System.EventHandler(this.FrmFindINQTransCompany_Load);
-			((global::System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
-			((global::System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
-			((global::System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
-			((global::System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+			this.Load += new System.EventHandler(this.FrmFindINQTransCompany_Load);
+			((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
 			this.panelControl1.ResumeLayout(false);
 			this.panelControl1.PerformLayout();
-			((global::System.ComponentModel.ISupportInitialize)(this.txtCustName.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtCustName.Properties)).EndInit();
 			this.ResumeLayout(false);
 		}
 
-		private void FrmFindINQTransCompany_Load(object sender, global::System.EventArgs e)
+		private void FrmFindINQTransCompany_Load(object sender, System.EventArgs e)
 		{
 			txtCustName.Text = "示例";
 			this.LoadInitData();
@@ -253,17 +253,15 @@ namespace PrisaNia
 			{
 					
 				SQL="select TrackCompanyCode,TrackCompanyName from TB_TruckPayQuote_Main where 1=1 and ";
-				SQL=SQL+"(TrackCompanyCode like '%"+txtCustName.Text.ToString().Replace("'","''")+"%' or TrackCompanyName like '%"+
-					txtCustName.Text.ToString().Replace("'","''")+"%') ";		
+				SQL=SQL+"(TrackCompanyCode like '%"+txtCustName.Text.Replace("'","''")+"%' or TrackCompanyName like '%"+
+					txtCustName.Text.Replace("'","''")+"%') ";		
 													
 				SQL+="Group by TrackCompanyCode,TrackCompanyName";				
 				rs = VarAbstr.GetDataSetbysql(SQL,"");
 
-				int dc;
 				if(rs.Tables[0].Rows.Count>0)
 				{
 					gridControl1.DataSource=rs.Tables[0];
-					dc = gridView1.RowCount;
 				}
 				else
 				{
