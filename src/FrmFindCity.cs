@@ -39,7 +39,7 @@ namespace PrisaNia
                 // grid control raises no separate handler here.
                 if ((e.Button == MouseButtons.Left) && (e.Clicks == 2)) 
                 {
-                    if (Hit.InRow == true)  //如果在数据区域双击，则将数据返回到窗口。
+                    if (Hit.InRow)  //如果在数据区域双击，则将数据返回到窗口。
                     {
                         // STE_Flag picks which of the S, T or E global sets receives the row. Any
                         // other value writes nothing, but the owner is still notified and the
@@ -271,7 +271,7 @@ namespace PrisaNia
                         String nodetext;
                         //取得所在节点
                         TreeNode node = tv.GetNodeAt(e.Location);
-                        nodetext = node.Text.ToString();
+                        nodetext = node.Text;
                        
                     }
                     this.Cursor = Cursors.Arrow;
@@ -287,7 +287,7 @@ namespace PrisaNia
         private void tv_AfterCollapse(object sender, TreeViewEventArgs e)
         {
             TreeNode tn = e.Node;
-            int MyLow = 0;
+            int childCount = 0;
             // Nodes are compared by position among their siblings. Collapsing the selected node,
             // or the node at index 1, expands it again, so those never stay collapsed.
             if (tv.SelectedNode.Index == tn.Index)
@@ -305,8 +305,8 @@ namespace PrisaNia
                     return;
                 }
                 // The child count is read once before the loop because removing nodes changes it.
-                MyLow = Convert.ToInt16(tn.GetNodeCount(false));
-                for (int i = 1; i <= MyLow; i++)
+                childCount = tn.GetNodeCount(false);
+                for (int i = 1; i <= childCount; i++)
                 {
                     tn.Nodes.RemoveAt(tn.FirstNode.Index);
                 }
@@ -348,15 +348,14 @@ namespace PrisaNia
                         // branch.
                         if (Convert.ToString(tn.Tag) == "H2")
                         {
-                            string ss = "";
                             // Trimming first means leading or trailing spaces in the node text
                             // never reach the query.
-                            ss = tn.Text.Trim().Replace("'", "''");
+                            string areaName = tn.Text.Trim().Replace("'", "''");
                             // This matches AdminArea against the node's displayed text, so it
                             // depends on AdminArea holding the same name as ADDR_NAME of the level
                             // 1 row. Doubling single quotes keeps a name such as O'Brien inside
                             // the literal.
-                            string strsql = "select Addr_Code,Num_Code,Addr_Name,AdminCode,AdminArea,BussinArea from TB_BaseAddressInfo where levelnumber <= 2 and AdminArea='" + ss + "' order by AdminArea,Num_Code";
+                            string strsql = "select Addr_Code,Num_Code,Addr_Name,AdminCode,AdminArea,BussinArea from TB_BaseAddressInfo where levelnumber <= 2 and AdminArea='" + areaName + "' order by AdminArea,Num_Code";
                            
                             Rs = VarAbstr.GetDataSetbysql(strsql,"");
                             if (Rs.Tables[0].Rows.Count > 0)
@@ -418,8 +417,8 @@ namespace PrisaNia
 
         private void txtCodeName_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // 13 is Enter, so pressing Enter in the box runs the same search as the button.
-            if (e.KeyChar == 13)
+            // Pressing Enter in the box runs the same search as the button.
+            if (e.KeyChar == '\r')
             {
                 SearchAreaName();
             }

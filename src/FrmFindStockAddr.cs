@@ -49,8 +49,8 @@ namespace PrisaNia
 
         private void txtCodeName_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Enter (character 13) runs the same search as the button.
-            if (e.KeyChar == 13)
+            // Enter runs the same search as the button.
+            if (e.KeyChar == '\r')
             {
                 Search_LCR_Code();
             }
@@ -131,7 +131,7 @@ namespace PrisaNia
             {
                 // This clears the placeholder nodes added in the designer.
                 tv.Nodes.Clear();
-                System.Windows.Forms.TreeNode trS = tv.Nodes.Add("");
+                TreeNode trS = tv.Nodes.Add("");
                 trS.Text = "仓位资料";
                 // The tag H1 marks the root, which tv_NodeMouseClick handles by its index of 0.
                 trS.Tag = "H1";
@@ -185,7 +185,7 @@ namespace PrisaNia
         #region 树结构
         private void tv_AfterCollapse(object sender, TreeViewEventArgs e)
         {
-            System.Windows.Forms.TreeNode tn = (System.Windows.Forms.TreeNode)e.Node;
+            TreeNode tn = e.Node;
             int cnt = 0;
             // Indexes are compared among siblings only. Collapsing the selected node, or the node
             // at index 1, re-expands it at once.
@@ -203,7 +203,7 @@ namespace PrisaNia
                     tn.ImageIndex = 0;
                     return;
                 }
-                cnt = Convert.ToInt16(tn.GetNodeCount(false));
+                cnt = tn.GetNodeCount(false);
                 for (int i = 1; i <= cnt; i++)
                 {
                     tn.Nodes.RemoveAt(tn.FirstNode.Index);
@@ -223,10 +223,9 @@ namespace PrisaNia
                     {
                         tv.Nodes[0].SelectedImageIndex = 3;
                         tv.Nodes[0].Nodes[0].SelectedImageIndex = 0;
-                        String tempStr = "";
                         TreeNode objNode = tv.GetNodeAt(e.Location);
-                        tempStr = objNode.Text.ToString();
-                        if (tempStr == "仓位资料")
+                        String nodeText = objNode.Text;
+                        if (nodeText == "仓位资料")
                         {
                             tv.Nodes[0].SelectedImageIndex = 3;
                         }
@@ -247,13 +246,13 @@ namespace PrisaNia
 
         private void tv_AfterExpand(object sender, TreeViewEventArgs e)
         {
-            System.Windows.Forms.TreeNode tn = (System.Windows.Forms.TreeNode)e.Node;
+            TreeNode tn = e.Node;
             tn.ImageIndex = 3;
         }
 
         private void tv_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-            System.Windows.Forms.TreeNode t = (System.Windows.Forms.TreeNode)e.Node;
+            TreeNode t = e.Node;
             try
             {
                 // Clicking the root reloads all locations for str_Addr_Code, which a warehouse
