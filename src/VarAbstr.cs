@@ -94,13 +94,11 @@ namespace PrisaNia
             }
             set
             {
-                string CurrCode = value;
-                string[] infoInitialized;
-                infoInitialized = CurrCode.Split('-');
-                if (infoInitialized.Length == 2)
+                string[] parts = value.Split('-');
+                if (parts.Length == 2)
                 {
-                    UserName_Chinese = infoInitialized[1].ToString();
-                    UserName = infoInitialized[0].ToString();
+                    UserName_Chinese = parts[1];
+                    UserName = parts[0];
                 }
 
             }
@@ -117,13 +115,11 @@ namespace PrisaNia
             }
             set
             {
-                string CurrCode = value;
-                string[] infoInitialized;
-                infoInitialized = CurrCode.Split('-');
-                if (infoInitialized.Length == 2)
+                string[] parts = value.Split('-');
+                if (parts.Length == 2)
                 {
-                    CompanyName = infoInitialized[1].ToString();
-                    CompanyCode = infoInitialized[0].ToString();
+                    CompanyName = parts[1];
+                    CompanyCode = parts[0];
                 }
             }
         }
@@ -219,9 +215,9 @@ namespace PrisaNia
                 using (SqlConnection conn = GetConnection())
                 {
                     SqlDataAdapter SD = new SqlDataAdapter(strSQL, conn);
-                    DataSet DT = new DataSet();
-                    SD.Fill(DT);
-                    return DT;
+                    DataSet ds = new DataSet();
+                    SD.Fill(ds);
+                    return ds;
                 }
             }
 
@@ -248,7 +244,7 @@ namespace PrisaNia
             DateTime dtParsed;
             if (DateTime.TryParse(strDB, out dtParsed))
             {
-                strRtn = Convert.ToDateTime(strDB).ToString("yyyy-MM-dd");
+                strRtn = dtParsed.ToString("yyyy-MM-dd");
             }
             return strRtn;
         }
@@ -258,7 +254,7 @@ namespace PrisaNia
             DateTime dtParsed;
             if (DateTime.TryParse(strDB, out dtParsed))
             {
-                strRtn = Convert.ToDateTime(strDB).ToString("yyyy-MM-dd HH:mm:ss");
+                strRtn = dtParsed.ToString("yyyy-MM-dd HH:mm:ss");
             }
             return strRtn;
         }
@@ -269,8 +265,7 @@ namespace PrisaNia
             try
             {
                 string strSQL = "SELECT * FROM TB_SysInNum WHERE NUM_TYPE = '" + SqlText(DH_TYPE) + "'";
-                DataSet ds = new DataSet();
-                ds = GetDataSetbysql(strSQL, "");
+                DataSet ds = GetDataSetbysql(strSQL, "");
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     string strMonth = ds.Tables[0].Rows[0]["NUM_DATE"].ToString();
@@ -283,16 +278,16 @@ namespace PrisaNia
                     }
                     else
                     {
-                        int strNum = Convert.ToInt32(ds.Tables[0].Rows[0]["NUM_START"].ToString()) + 1;
+                        int nextNum = Convert.ToInt32(ds.Tables[0].Rows[0]["NUM_START"].ToString()) + 1;
                         // The number moves on only while it still holds what was read; a client that
                         // read the same number at the same time changes nothing and asks again.
-                        strSQL = "update TB_SysInNum set NUM_START = '" + strNum + "' where NUM_TYPE = '" + SqlText(DH_TYPE)
+                        strSQL = "update TB_SysInNum set NUM_START = '" + nextNum + "' where NUM_TYPE = '" + SqlText(DH_TYPE)
                             + "' and NUM_START = '" + SqlText(ds.Tables[0].Rows[0]["NUM_START"].ToString()) + "'";
                         if (DoSqlString(strSQL) == 0)
                         {
                             return GetSeqNoByYYMM(DH_TYPE);
                         }
-                        Curr_Code = DateTime.Now.ToString("yyMM") + strNum.ToString("D5");
+                        Curr_Code = DateTime.Now.ToString("yyMM") + nextNum.ToString("D5");
                     }
                 }
                 else
@@ -318,13 +313,12 @@ namespace PrisaNia
             try
             {
                 string strSQL = "SELECT * FROM TB_SysInNum WHERE NUM_TYPE = '" + SqlText(DH_TYPE) + "'";
-                DataSet ds = new DataSet();
-                ds = GetDataSetbysql(strSQL, "");
+                DataSet ds = GetDataSetbysql(strSQL, "");
                 if (ds.Tables[0].Rows.Count > 0)
                 {
-                    string strMonth = MyDATE(ds.Tables[0].Rows[0]["NUM_MD_DATE"].ToString());
+                    string strDate = MyDATE(ds.Tables[0].Rows[0]["NUM_MD_DATE"].ToString());
 
-                    if (strMonth != DateTime.Now.ToString("yyyy-MM-dd"))   //如果日期不相等 重置
+                    if (strDate != DateTime.Now.ToString("yyyy-MM-dd"))   //如果日期不相等 重置
                     {
                         strSQL = "update TB_SysInNum set NUM_START = '1'," + "Num_date = '" + DateTime.Now.ToString("yyMMdd") + "',num_md_date='"
                             + MyDATE(DateTime.Now.Date.ToShortDateString()) + "' where NUM_TYPE = '" + SqlText(DH_TYPE) + "'";
@@ -333,16 +327,16 @@ namespace PrisaNia
                     }
                     else
                     {
-                        int strNum = Convert.ToInt32(ds.Tables[0].Rows[0]["NUM_START"].ToString()) + 1;
+                        int nextNum = Convert.ToInt32(ds.Tables[0].Rows[0]["NUM_START"].ToString()) + 1;
                         // The number moves on only while it still holds what was read; a client that
                         // read the same number at the same time changes nothing and asks again.
-                        strSQL = "update TB_SysInNum set NUM_START = '" + strNum + "' where NUM_TYPE = '" + SqlText(DH_TYPE)
+                        strSQL = "update TB_SysInNum set NUM_START = '" + nextNum + "' where NUM_TYPE = '" + SqlText(DH_TYPE)
                             + "' and NUM_START = '" + SqlText(ds.Tables[0].Rows[0]["NUM_START"].ToString()) + "'";
                         if (DoSqlString(strSQL) == 0)
                         {
                             return GetSeqByDate(DH_TYPE);
                         }
-                        Curr_Code = DateTime.Now.ToString("yyMMdd") + strNum.ToString("D3");
+                        Curr_Code = DateTime.Now.ToString("yyMMdd") + nextNum.ToString("D3");
                     }
                 }
                 else
@@ -363,7 +357,6 @@ namespace PrisaNia
         }
         public static bool UpdateSeqNo(String Curr_Dh, String DH_TYPE)           //更新单据流水号
         {
-            bool Rtn = true;
             try
             {
                 string strSQL;
@@ -376,7 +369,7 @@ namespace PrisaNia
                     strSQL = "update TB_SysInNum set NUM_START = '" + SqlText(Curr_Dh) + "' where NUM_TYPE = '" + SqlText(DH_TYPE) + "'";
                 }
                 DoSqlString(strSQL);
-                return Rtn;
+                return true;
             }
             catch
             {
@@ -391,8 +384,7 @@ namespace PrisaNia
         public static int GetSeqNo(String DH_TYPE)                         //获取单据流水号
         {
             int Curr_Code = 0;
-            DataSet ds = new DataSet();
-            ds = GetDataSetbysql("SELECT * FROM TB_SysInNum WHERE NUM_TYPE = '" + SqlText(DH_TYPE) + "'", "");
+            DataSet ds = GetDataSetbysql("SELECT * FROM TB_SysInNum WHERE NUM_TYPE = '" + SqlText(DH_TYPE) + "'", "");
             if (ds.Tables[0].Rows.Count > 0)
             {
                 Curr_Code = Convert.ToInt32(ds.Tables[0].Rows[0]["NUM_START"].ToString());
@@ -402,20 +394,12 @@ namespace PrisaNia
 
         public static String GetInfoCode(String CurrCode, String CurrChar)
         {
-            String Code = "";
-            string[] infoInitialized;
-            infoInitialized = CurrCode.Split(CurrChar.ToCharArray()[0]);
-            Code = infoInitialized[0];
-            return Code;
+            return CurrCode.Split(CurrChar[0])[0];
         }
 
         public static String GetInfoName(String CurrCode, String CurrChar)
         {
-            String Code = "";
-            string[] infoInitialized;
-            infoInitialized = CurrCode.Split(CurrChar.ToCharArray()[0]);
-            Code = infoInitialized[1];
-            return Code;
+            return CurrCode.Split(CurrChar[0])[1];
         }
         public static Decimal GetNumbers(String CurrNumber)
         {
@@ -447,17 +431,14 @@ namespace PrisaNia
 
         public static Int16 GetCharNumber(String CharStr)
         {
-            Int16 n_Num = 0;
-            n_Num = Convert.ToInt16(CharStr.Length - CharStr.Replace("/", "").Length);
-            return n_Num;
+            return Convert.ToInt16(CharStr.Length - CharStr.Replace("/", "").Length);
         }
 
         public static String IsNullValue(String CharStr)
         {
-            String strValue = "";
             if (Microsoft.VisualBasic.Conversion.Val(CharStr) == 0)
             {
-                return strValue;
+                return "";
             }
             else
             {
@@ -494,8 +475,7 @@ namespace PrisaNia
                 Act_UnSign = false;
                 Act_ExPort = false;
                 Act_InPort = false;
-                DataSet ds = new DataSet();
-                ds = GetDataSetbysql("select * from TB_SysUserQX where user_code = '" + SqlText(UserName) + "' and form_name = '" + SqlText(frmName) + "'", "");
+                DataSet ds = GetDataSetbysql("select * from TB_SysUserQX where user_code = '" + SqlText(UserName) + "' and form_name = '" + SqlText(frmName) + "'", "");
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     if (ds.Tables[0].Rows[0]["Act_Load"].ToString() == "Y")
@@ -551,10 +531,8 @@ namespace PrisaNia
         {
             try
             {
-                String Curr_Code = "";
                 CurrStock.Properties.Items.Clear();
-                DataSet ds = new DataSet();
-                ds = GetDataSetbysql("select STK_CODE,STK_DESC from TB_BaseWareHouseInfo", "");
+                DataSet ds = GetDataSetbysql("select STK_CODE,STK_DESC from TB_BaseWareHouseInfo", "");
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     CurrStock.Properties.Items.Add("");
@@ -567,7 +545,7 @@ namespace PrisaNia
                 {
                     CurrStock.Text = UserStkCodeName;
                 }
-                return Curr_Code;
+                return "";
             }
             catch
             {
