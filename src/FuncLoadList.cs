@@ -20,14 +20,13 @@ namespace PrisaNia
         {
             try
             {
-                string strRet = "";
                 CurrTruckType.Items.Clear();
                 CurrTruckType.Items.Add("CN-国内车");
                 CurrTruckType.Items.Add("CH-中港车");
                 CurrTruckType.Items.Add("HH-港车");
                 CurrTruckType.Items.Add("YN-越南车");
                 CurrTruckType.Items.Add("OT-其它自选");
-                return strRet;
+                return "";
             }
             catch
             {
@@ -45,14 +44,13 @@ namespace PrisaNia
         {
             try
             {
-                string strRet = "";
                 CurrTruckType.Properties.Items.Clear();
                 CurrTruckType.Properties.Items.Add("CN-国内车");
                 CurrTruckType.Properties.Items.Add("CH-中港车");
                 CurrTruckType.Properties.Items.Add("HH-港车");
                 CurrTruckType.Properties.Items.Add("YN-越南车");
                 CurrTruckType.Properties.Items.Add("OT-其它自选");
-                return strRet;
+                return "";
             }
             catch
             {
@@ -69,7 +67,6 @@ namespace PrisaNia
         {
             try
             {
-                string strRet = "";
                 SignStatus.Properties.Items.Clear();
                 SignStatus.Properties.Items.Add("正常");
                 SignStatus.Properties.Items.Add("异常");
@@ -78,7 +75,7 @@ namespace PrisaNia
                 SignStatus.Properties.Items.Add("少货");
                 SignStatus.Properties.Items.Add("严重破损");
                 SignStatus.Properties.Items.Add("其它");
-                return strRet;
+                return "";
             }
             catch
             {
@@ -96,14 +93,13 @@ namespace PrisaNia
         {
             try
             {
-                string strRet = "";
                 CurrOptType.Properties.Items.Clear();
                 CurrOptType.Properties.Items.Add("TL-专车");
                 CurrOptType.Properties.Items.Add("PT-整车-专车");
                 CurrOptType.Properties.Items.Add("TP-专车-整车");
                 CurrOptType.Properties.Items.Add("SP-散拼");
                 CurrOptType.SelectedIndex = 0;
-                return strRet;
+                return "";
             }
             catch
             {
@@ -120,7 +116,6 @@ namespace PrisaNia
         {
             try
             {
-                string strRet = "";
                 CurrTcType.Properties.Items.Clear();
                 CurrTcType.Properties.Items.Add("PC-客户自送");
                 CurrTcType.Properties.Items.Add("DC-客户自提");
@@ -131,7 +126,7 @@ namespace PrisaNia
                 CurrTcType.Properties.Items.Add("TP-散拼");
                 CurrTcType.Properties.Items.Add("TC-专拼");
                 CurrTcType.Properties.Items.Add("TZ-整拼");
-                return strRet;
+                return "";
             }
             catch
             {
@@ -145,7 +140,6 @@ namespace PrisaNia
         {
             try
             {
-                string strRet = "";
                 CurrTcType.Properties.Items.Clear();
                 CurrTcType.Properties.Items.Add("PC-客户自送");
                 CurrTcType.Properties.Items.Add("DC-客户自提");
@@ -156,7 +150,7 @@ namespace PrisaNia
                 CurrTcType.Properties.Items.Add("TP-散拼");
                 CurrTcType.Properties.Items.Add("TC-专拼");
                 CurrTcType.Properties.Items.Add("TZ-整拼");
-                return strRet;
+                return "";
             }
             catch
             {
@@ -174,7 +168,6 @@ namespace PrisaNia
         {
             try
             {
-                string strRet = "";
                 CurrCarInfoType.Properties.Items.Clear();
                 CurrCarInfoType.Properties.Items.Add("1T");
                 CurrCarInfoType.Properties.Items.Add("2T");
@@ -185,7 +178,7 @@ namespace PrisaNia
                 CurrCarInfoType.Properties.Items.Add("40HQ");
                 CurrCarInfoType.Properties.Items.Add("45HQ");
                 CurrCarInfoType.Properties.Items.Add("53HQ");
-                return strRet;
+                return "";
             }
             catch
             {
@@ -199,7 +192,6 @@ namespace PrisaNia
         {
             try
             {
-                string strRet = "";
                 CurrCarInfoType.Properties.Items.Clear();
                 CurrCarInfoType.Properties.Items.Add("1T");
                 CurrCarInfoType.Properties.Items.Add("2T");
@@ -210,7 +202,7 @@ namespace PrisaNia
                 CurrCarInfoType.Properties.Items.Add("40HQ");
                 CurrCarInfoType.Properties.Items.Add("45HQ");
                 CurrCarInfoType.Properties.Items.Add("53HQ");
-                return strRet;
+                return "";
             }
             catch
             {
@@ -229,21 +221,20 @@ namespace PrisaNia
         {
             try
             {
-                string strRet = "";
                 CurrOpt_Code.Properties.Items.Clear();
-                DataSet mysoftda = new DataSet();
+                DataSet ds;
                 string sql;
                 if (VarAbstr.IsSuperUser == false)
                 {
                     sql = "select a.Use_Company_Code,a.Company_Name_CH from T_sysUse_Company a,T_sysUserCompanyPower b where a.Use_Company_Code=b.Company_Code and b.User_Name = '" + (VarAbstr.UserName ?? "").Replace("'", "''") + "'";
-                    mysoftda = VarAbstr.GetDataSetbysql(sql, "");
-                    if (mysoftda.Tables[0].Rows.Count > 0)
+                    ds = VarAbstr.GetDataSetbysql(sql, "");
+                    if (ds.Tables[0].Rows.Count > 0)
                     {
                         // The blank first entry lets the user choose no company.
                         CurrOpt_Code.Properties.Items.Add("");
-                        for (int i = 0; i < mysoftda.Tables[0].Rows.Count; ++i)
+                        for (int i = 0; i < ds.Tables[0].Rows.Count; ++i)
                         {
-                            CurrOpt_Code.Properties.Items.Add(mysoftda.Tables[0].Rows[i]["Use_Company_Code"].ToString().Trim() + "-" + mysoftda.Tables[0].Rows[i]["Company_Name_CH"].ToString().Trim());
+                            CurrOpt_Code.Properties.Items.Add(ds.Tables[0].Rows[i]["Use_Company_Code"].ToString().Trim() + "-" + ds.Tables[0].Rows[i]["Company_Name_CH"].ToString().Trim());
                         }
                     }
                     else
@@ -253,18 +244,18 @@ namespace PrisaNia
                 }
                 else
                 {
-                    mysoftda = VarAbstr.GetDataSetbysql("select Use_Company_Code,Company_Name_CH from T_sysUse_Company", "");
-                    if (mysoftda.Tables[0].Rows.Count > 0)
+                    ds = VarAbstr.GetDataSetbysql("select Use_Company_Code,Company_Name_CH from T_sysUse_Company", "");
+                    if (ds.Tables[0].Rows.Count > 0)
                     {
                         CurrOpt_Code.Properties.Items.Add("");
-                        for (int i = 0; i < mysoftda.Tables[0].Rows.Count; ++i)
+                        for (int i = 0; i < ds.Tables[0].Rows.Count; ++i)
                         {
-                            CurrOpt_Code.Properties.Items.Add(mysoftda.Tables[0].Rows[i]["Use_Company_Code"].ToString().Trim() + "-" + mysoftda.Tables[0].Rows[i]["Company_Name_CH"].ToString().Trim());
+                            CurrOpt_Code.Properties.Items.Add(ds.Tables[0].Rows[i]["Use_Company_Code"].ToString().Trim() + "-" + ds.Tables[0].Rows[i]["Company_Name_CH"].ToString().Trim());
                         }
                     }
                 }
 
-                return strRet;
+                return "";
             }
             catch
             {
@@ -284,21 +275,20 @@ namespace PrisaNia
             {
                 CurrCcyCode.Properties.Items.Clear();
                 CurrCcyCode.Text = "";
-                DataSet mysoftda = new DataSet();
                 string strSql="select [Currency_Sign],[Currency_Type_Name] FROM [T_baseBalance_CurrencyType] "
                     +"where Currency_Sign in ('RMB','USD','HKD')" ;
-                mysoftda = VarAbstr.GetDataSetbysql(strSql, "");
-                if (mysoftda.Tables[0].Rows.Count > 0)
+                DataSet ds = VarAbstr.GetDataSetbysql(strSql, "");
+                if (ds.Tables[0].Rows.Count > 0)
                 {
                     CurrCcyCode.Properties.Items.Add("");
-                    for (int i = 0; i < mysoftda.Tables[0].Rows.Count; ++i)
+                    for (int i = 0; i < ds.Tables[0].Rows.Count; ++i)
                     {
-                        CurrCcyCode.Properties.Items.Add(mysoftda.Tables[0].Rows[i]["Currency_Sign"].ToString().Trim()
-                                                       + "-" + mysoftda.Tables[0].Rows[i]["Currency_Type_Name"].ToString().Trim());
+                        CurrCcyCode.Properties.Items.Add(ds.Tables[0].Rows[i]["Currency_Sign"].ToString().Trim()
+                                                       + "-" + ds.Tables[0].Rows[i]["Currency_Type_Name"].ToString().Trim());
                     }
                     //-- 设置默认为第1行
-                    CurrCcyCode.Text = mysoftda.Tables[0].Rows[0]["Currency_Sign"].ToString().Trim()
-                                                     + "-" + mysoftda.Tables[0].Rows[0]["Currency_Type_Name"].ToString().Trim();
+                    CurrCcyCode.Text = ds.Tables[0].Rows[0]["Currency_Sign"].ToString().Trim()
+                                                     + "-" + ds.Tables[0].Rows[0]["Currency_Type_Name"].ToString().Trim();
                 }
                 return CurrCcyCode.Text;
             }
@@ -376,52 +366,51 @@ namespace PrisaNia
         {
             try
             {
-                DataSet myoft = new DataSet();
                 string strSql = "select Contract_Currency,Balance_Currency,Exchange_Rate from T_baseBalanceExchange_RateDay ";
                 strSql += "where  Contract_Currency in ('美元','港币','日元','人民币')  and Rate_Day= (";
                 // The subquery takes the newest Rate_Day across all rows. If that day has none of
                 // the four currencies, no rate changes.
                 strSql += "select top 1 [Rate_Day] from [T_baseBalanceExchange_RateDay] group by Rate_Day order by Rate_Day desc)";
-                myoft = VarAbstr.GetDataSetbysql(strSql, "");
+                DataSet ds = VarAbstr.GetDataSetbysql(strSql, "");
                 // An empty result or a swallowed exception leaves every rate at its previous
                 // value. A pair missing from the latest day also keeps its old value and is not
                 // reset to 0.
-                if (myoft.Tables[0].Rows.Count > 0)
+                if (ds.Tables[0].Rows.Count > 0)
                 {
-                    for (int i = 0; i < myoft.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                     {
-                        if (myoft.Tables[0].Rows[i]["Contract_Currency"].ToString().Trim() == "人民币"
-                            && myoft.Tables[0].Rows[i]["Balance_Currency"].ToString().Trim() == "港币")
+                        if (ds.Tables[0].Rows[i]["Contract_Currency"].ToString().Trim() == "人民币"
+                            && ds.Tables[0].Rows[i]["Balance_Currency"].ToString().Trim() == "港币")
                         {
                             // Val reads leading digits and accepts only '.' as the decimal
                             // separator. "7.12x" gives 7.12, and "" or a non-numeric value gives
                             // 0.
-                            RMB_by_HKD_Rate = Microsoft.VisualBasic.Conversion.Val(myoft.Tables[0].Rows[i]["Exchange_Rate"].ToString().Trim());
+                            RMB_by_HKD_Rate = Microsoft.VisualBasic.Conversion.Val(ds.Tables[0].Rows[i]["Exchange_Rate"].ToString().Trim());
                         }
-                        if (myoft.Tables[0].Rows[i]["Contract_Currency"].ToString().Trim() == "美元"
-                          && myoft.Tables[0].Rows[i]["Balance_Currency"].ToString().Trim() == "人民币")
+                        if (ds.Tables[0].Rows[i]["Contract_Currency"].ToString().Trim() == "美元"
+                          && ds.Tables[0].Rows[i]["Balance_Currency"].ToString().Trim() == "人民币")
                         {
-                            USD_by_RMB_Rate = Microsoft.VisualBasic.Conversion.Val(myoft.Tables[0].Rows[i]["Exchange_Rate"].ToString().Trim());
+                            USD_by_RMB_Rate = Microsoft.VisualBasic.Conversion.Val(ds.Tables[0].Rows[i]["Exchange_Rate"].ToString().Trim());
                         }
-                        if (myoft.Tables[0].Rows[i]["Contract_Currency"].ToString().Trim() == "港币"
-                         && myoft.Tables[0].Rows[i]["Balance_Currency"].ToString().Trim() == "人民币")
+                        if (ds.Tables[0].Rows[i]["Contract_Currency"].ToString().Trim() == "港币"
+                         && ds.Tables[0].Rows[i]["Balance_Currency"].ToString().Trim() == "人民币")
                         {
-                            HKD_by_RMB_Rate = Microsoft.VisualBasic.Conversion.Val(myoft.Tables[0].Rows[i]["Exchange_Rate"].ToString().Trim());
+                            HKD_by_RMB_Rate = Microsoft.VisualBasic.Conversion.Val(ds.Tables[0].Rows[i]["Exchange_Rate"].ToString().Trim());
                         }
-                        if (myoft.Tables[0].Rows[i]["Contract_Currency"].ToString().Trim() == "美元"
-                      && myoft.Tables[0].Rows[i]["Balance_Currency"].ToString().Trim() == "港币")
+                        if (ds.Tables[0].Rows[i]["Contract_Currency"].ToString().Trim() == "美元"
+                      && ds.Tables[0].Rows[i]["Balance_Currency"].ToString().Trim() == "港币")
                         {
-                            USD_by_HKD_Rate = Microsoft.VisualBasic.Conversion.Val(myoft.Tables[0].Rows[i]["Exchange_Rate"].ToString().Trim());
+                            USD_by_HKD_Rate = Microsoft.VisualBasic.Conversion.Val(ds.Tables[0].Rows[i]["Exchange_Rate"].ToString().Trim());
                         }
-                        if (myoft.Tables[0].Rows[i]["Contract_Currency"].ToString().Trim() == "美元"
-                     && myoft.Tables[0].Rows[i]["Balance_Currency"].ToString().Trim() == "日元")
+                        if (ds.Tables[0].Rows[i]["Contract_Currency"].ToString().Trim() == "美元"
+                     && ds.Tables[0].Rows[i]["Balance_Currency"].ToString().Trim() == "日元")
                         {
-                            USD_by_JPY_Rate = Microsoft.VisualBasic.Conversion.Val(myoft.Tables[0].Rows[i]["Exchange_Rate"].ToString().Trim());
+                            USD_by_JPY_Rate = Microsoft.VisualBasic.Conversion.Val(ds.Tables[0].Rows[i]["Exchange_Rate"].ToString().Trim());
                         }
-                        if (myoft.Tables[0].Rows[i]["Contract_Currency"].ToString().Trim() == "日元"
-                  && myoft.Tables[0].Rows[i]["Balance_Currency"].ToString().Trim() == "港币")
+                        if (ds.Tables[0].Rows[i]["Contract_Currency"].ToString().Trim() == "日元"
+                  && ds.Tables[0].Rows[i]["Balance_Currency"].ToString().Trim() == "港币")
                         {
-                            JPY_by_HKD_Rate = Microsoft.VisualBasic.Conversion.Val(myoft.Tables[0].Rows[i]["Exchange_Rate"].ToString().Trim());
+                            JPY_by_HKD_Rate = Microsoft.VisualBasic.Conversion.Val(ds.Tables[0].Rows[i]["Exchange_Rate"].ToString().Trim());
                         }
                        
                     }
