@@ -61,7 +61,7 @@ namespace PrisaNia
             frmNew.WindowState = FormWindowState.Maximized;
             // Assigning MdiParent works only because InitializeComponent sets IsMdiContainer to
             // true. Assigning it to a form that is not an MDI container throws.
-            frmNew.MdiParent = (Form)this;
+            frmNew.MdiParent = this;
             // This title is the key the loop above matches on. Each handler must pass the same
             // string every time, or a second copy of the screen opens.
             frmNew.Text = windowName;

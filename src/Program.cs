@@ -14,9 +14,7 @@ namespace PrisaNia
             Application.EnableVisualStyles();
             // Must run before any window is created, so it stays ahead of new FrmMain().
             Application.SetCompatibleTextRenderingDefault(false);
-            FrmMain lf_Form = new FrmMain();
-            Application.Run(lf_Form);
-            return;
+            Application.Run(new FrmMain());
         }
     }
 }
