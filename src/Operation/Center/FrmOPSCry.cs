@@ -102,11 +102,11 @@ namespace PrisaNia.Operation.Center
                     xObject = (TextObject)rpt.ReportDefinition.ReportObjects["txtBarCode"];
                     // The waybill number is wrapped in asterisks, the start and stop characters of
                     // Code 39, and the same framed text is printed below the bars.
-                    xObject.Text = string.Format("{0,0}", "*" + FrmOPSRCL.str_TC_WB_NO + "*");
+                    xObject.Text = "*" + FrmOPSRCL.str_TC_WB_NO + "*";
 
                     //条形码下的文字
                     xObject = (TextObject)(rpt.ReportDefinition.ReportObjects["txtCodeString"]);
-                    xObject.Text = string.Format("{0,0}", "*" + FrmOPSRCL.str_TC_WB_NO + "*");
+                    xObject.Text = "*" + FrmOPSRCL.str_TC_WB_NO + "*";
 
                     xObject = (TextObject)(rpt.ReportDefinition.ReportObjects["txt_TC_No"]);
                     xObject.Text = FrmOPSRCL.str_TC_WB_NO;
@@ -180,15 +180,15 @@ namespace PrisaNia.Operation.Center
         //水晶报表和SQL语句赋值...
         public ReportDocument CrystalReports(string P_str_creportName, string str_sql)
         {
-            ReportDocument rpt = new ReportDocument();
+            ReportDocument report = new ReportDocument();
             // Cuts the last two path segments off the startup folder, so a report file name is
             // resolved two levels above the executable's folder.
             string filepath = System.Windows.Forms.Application.StartupPath.Substring(0, System.Windows.Forms.Application.StartupPath.Substring(0, System.Windows.Forms.Application.StartupPath.LastIndexOf("\\")).LastIndexOf("\\"));
             filepath += "\\" + P_str_creportName;
-            rpt.Load(filepath);
+            report.Load(filepath);
             // The caller's text is used as a Crystal record selection formula, not as SQL.
-            rpt.DataDefinition.RecordSelectionFormula = str_sql;
-            return rpt;
+            report.DataDefinition.RecordSelectionFormula = str_sql;
+            return report;
         }
 
         protected override void Dispose(bool disposing)
