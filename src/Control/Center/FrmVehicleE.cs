@@ -207,8 +207,8 @@ namespace PrisaNia.Control.Center
                     txt_Veh_Second_CarNo.Text = row["HongKong_Mark"].ToString();
                     com_Veh_Kind.Text = row["Vehicle_Kind"].ToString();
                     // Only the exact text 吨车 selects the tonnage list; any other value, including
-                    // empty, selects container sizes. The list has to be loaded before line 206
-                    // sets Vehicle_Type, so the stored value is applied with the matching choices
+                    // empty, selects container sizes. The list has to be loaded before Vehicle_Type
+                    // is set below, so the stored value is applied with the matching choices
                     // in place.
                     if (row["Vehicle_Model"].ToString() == "吨车")
                     {
