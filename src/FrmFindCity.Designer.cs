@@ -68,7 +68,7 @@ namespace PrisaNia
             this.tv.Size = new System.Drawing.Size(136, 446);
             this.tv.TabIndex = 2;
             this.tv.AfterCollapse += new System.Windows.Forms.TreeViewEventHandler(this.tv_AfterCollapse);
-            this.tv.MouseClick += new System.Windows.Forms.MouseEventHandler(this.treeView1_MouseClick);
+            this.tv.MouseClick += new System.Windows.Forms.MouseEventHandler(this.tv_MouseClick);
             this.tv.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.tv_NodeMouseClick);
             this.tv.AfterExpand += new System.Windows.Forms.TreeViewEventHandler(this.tv_AfterExpand);
             // 

@@ -257,7 +257,7 @@ namespace PrisaNia
             }
         }
 
-        private void treeView1_MouseClick(object sender, MouseEventArgs e)
+        private void tv_MouseClick(object sender, MouseEventArgs e)
         {
             try
             {
